@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication3
+{
+    public partial class Reset : Form
+    {
+        
+    }
+}

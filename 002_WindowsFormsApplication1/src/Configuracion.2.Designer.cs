@@ -1,0 +1,766 @@
+namespace WindowsFormsApplication1
+{
+    partial class Configuracion
+    {
+        private void InitializeComponentPart4()
+        {
+            lbl_marquee_Text4.Name = "lbl_marquee_Text4";
+            lbl_marquee_Text4.Size = new System.Drawing.Size(46, 13);
+            lbl_marquee_Text4.TabIndex = 69;
+            lbl_marquee_Text4.Text = "Texto 4:";
+            lbl_marquee_Text1.AutoSize = true;
+            lbl_marquee_Text1.Location = new System.Drawing.Point(18, 22);
+            lbl_marquee_Text1.Name = "lbl_marquee_Text1";
+            lbl_marquee_Text1.Size = new System.Drawing.Size(46, 13);
+            lbl_marquee_Text1.TabIndex = 66;
+            lbl_marquee_Text1.Text = "Texto 1:";
+            num_marquee_y.Location = new System.Drawing.Point(90, 180);
+            num_marquee_y.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_marquee_y.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
+            num_marquee_y.Name = "num_marquee_y";
+            num_marquee_y.Size = new System.Drawing.Size(44, 20);
+            num_marquee_y.TabIndex = 808;
+            lbl_marquee_Text2.AutoSize = true;
+            lbl_marquee_Text2.Location = new System.Drawing.Point(18, 48);
+            lbl_marquee_Text2.Name = "lbl_marquee_Text2";
+            lbl_marquee_Text2.Size = new System.Drawing.Size(46, 13);
+            lbl_marquee_Text2.TabIndex = 67;
+            lbl_marquee_Text2.Text = "Texto 2:";
+            cbox_marquee_font.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_marquee_font.FormattingEnabled = true;
+            cbox_marquee_font.Location = new System.Drawing.Point(69, 206);
+            cbox_marquee_font.Name = "cbox_marquee_font";
+            cbox_marquee_font.Size = new System.Drawing.Size(131, 21);
+            cbox_marquee_font.TabIndex = 810;
+            lbl_marquee_Text3.AutoSize = true;
+            lbl_marquee_Text3.Location = new System.Drawing.Point(18, 74);
+            lbl_marquee_Text3.Name = "lbl_marquee_Text3";
+            lbl_marquee_Text3.Size = new System.Drawing.Size(46, 13);
+            lbl_marquee_Text3.TabIndex = 68;
+            lbl_marquee_Text3.Text = "Texto 3:";
+            lbl_marquee_font.AutoSize = true;
+            lbl_marquee_font.Location = new System.Drawing.Point(6, 209);
+            lbl_marquee_font.Name = "lbl_marquee_font";
+            lbl_marquee_font.Size = new System.Drawing.Size(43, 13);
+            lbl_marquee_font.TabIndex = 55;
+            lbl_marquee_font.Text = "Fuente:";
+            txt_marquee5.Location = new System.Drawing.Point(70, 123);
+            txt_marquee5.Name = "txt_marquee5";
+            txt_marquee5.Size = new System.Drawing.Size(121, 20);
+            txt_marquee5.TabIndex = 805;
+            num_marquee_size.Location = new System.Drawing.Point(261, 207);
+            num_marquee_size.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_marquee_size.Name = "num_marquee_size";
+            num_marquee_size.Size = new System.Drawing.Size(44, 20);
+            num_marquee_size.TabIndex = 811;
+            txt_marquee4.Location = new System.Drawing.Point(70, 97);
+            txt_marquee4.Name = "txt_marquee4";
+            txt_marquee4.Size = new System.Drawing.Size(121, 20);
+            txt_marquee4.TabIndex = 804;
+            lbl_marquee_size.AutoSize = true;
+            lbl_marquee_size.Location = new System.Drawing.Point(206, 209);
+            lbl_marquee_size.Name = "lbl_marquee_size";
+            lbl_marquee_size.Size = new System.Drawing.Size(49, 13);
+            lbl_marquee_size.TabIndex = 57;
+            lbl_marquee_size.Text = "Tamaño:";
+            lbl_marquee_color.AutoSize = true;
+            lbl_marquee_color.Location = new System.Drawing.Point(8, 236);
+            lbl_marquee_color.Name = "lbl_marquee_color";
+            lbl_marquee_color.Size = new System.Drawing.Size(34, 13);
+            lbl_marquee_color.TabIndex = 58;
+            lbl_marquee_color.Text = "Color:";
+            txt_marquee3.Location = new System.Drawing.Point(70, 71);
+            txt_marquee3.Name = "txt_marquee3";
+            txt_marquee3.Size = new System.Drawing.Size(121, 20);
+            txt_marquee3.TabIndex = 803;
+            cbox_marquee_color.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_marquee_color.FormattingEnabled = true;
+            cbox_marquee_color.Location = new System.Drawing.Point(69, 233);
+            cbox_marquee_color.Name = "cbox_marquee_color";
+            cbox_marquee_color.Size = new System.Drawing.Size(131, 21);
+            cbox_marquee_color.TabIndex = 812;
+            cbox_marquee_color.SelectedIndexChanged += new System.EventHandler(cbox_marquee_color_SelectedIndexChanged);
+            txt_marquee2.Location = new System.Drawing.Point(70, 45);
+            txt_marquee2.Name = "txt_marquee2";
+            txt_marquee2.Size = new System.Drawing.Size(121, 20);
+            txt_marquee2.TabIndex = 802;
+            pane_marquee.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            pane_marquee.Location = new System.Drawing.Point(209, 233);
+            pane_marquee.Name = "pane_marquee";
+            pane_marquee.Size = new System.Drawing.Size(34, 21);
+            pane_marquee.TabIndex = 60;
+            tabTiempo.Controls.Add(gbox_basico);
+            tabTiempo.Controls.Add(groupBox8);
+            tabTiempo.Controls.Add(groupBox6);
+            tabTiempo.Location = new System.Drawing.Point(4, 40);
+            tabTiempo.Margin = new System.Windows.Forms.Padding(2);
+            tabTiempo.Name = "tabTiempo";
+            tabTiempo.Size = new System.Drawing.Size(374, 347);
+            tabTiempo.TabIndex = 15;
+            tabTiempo.Text = "Clima";
+            tabTiempo.UseVisualStyleBackColor = true;
+            gbox_basico.Controls.Add(label2);
+            gbox_basico.Controls.Add(txt_tiempo_ciudad);
+            gbox_basico.Controls.Add(chk_tiempo_activo);
+            gbox_basico.Controls.Add(label49);
+            gbox_basico.Controls.Add(txt_tiempo_apixu_key);
+            gbox_basico.Location = new System.Drawing.Point(3, 36);
+            gbox_basico.Margin = new System.Windows.Forms.Padding(2);
+            gbox_basico.Name = "gbox_basico";
+            gbox_basico.Padding = new System.Windows.Forms.Padding(2);
+            gbox_basico.Size = new System.Drawing.Size(368, 81);
+            gbox_basico.TabIndex = 900;
+            gbox_basico.TabStop = false;
+            gbox_basico.Text = "Cuenta openweathermap.org";
+            label2.AutoSize = true;
+            label2.Location = new System.Drawing.Point(14, 51);
+            label2.Name = "label2";
+            label2.Size = new System.Drawing.Size(43, 13);
+            label2.TabIndex = 101;
+            label2.Text = "Ciudad:";
+            txt_tiempo_ciudad.Location = new System.Drawing.Point(71, 49);
+            txt_tiempo_ciudad.Margin = new System.Windows.Forms.Padding(2);
+            txt_tiempo_ciudad.Name = "txt_tiempo_ciudad";
+            txt_tiempo_ciudad.Size = new System.Drawing.Size(177, 20);
+            txt_tiempo_ciudad.TabIndex = 902;
+            chk_tiempo_activo.AutoSize = true;
+            chk_tiempo_activo.Location = new System.Drawing.Point(313, 51);
+            chk_tiempo_activo.Margin = new System.Windows.Forms.Padding(2);
+            chk_tiempo_activo.Name = "chk_tiempo_activo";
+            chk_tiempo_activo.Size = new System.Drawing.Size(56, 17);
+            chk_tiempo_activo.TabIndex = 903;
+            chk_tiempo_activo.Text = "Activo";
+            chk_tiempo_activo.UseVisualStyleBackColor = true;
+            label49.AutoSize = true;
+            label49.Location = new System.Drawing.Point(28, 26);
+            label49.Name = "label49";
+            label49.Size = new System.Drawing.Size(28, 13);
+            label49.TabIndex = 99;
+            label49.Text = "Key:";
+            txt_tiempo_apixu_key.Location = new System.Drawing.Point(71, 26);
+            txt_tiempo_apixu_key.Margin = new System.Windows.Forms.Padding(2);
+            txt_tiempo_apixu_key.Name = "txt_tiempo_apixu_key";
+            txt_tiempo_apixu_key.Size = new System.Drawing.Size(177, 20);
+            txt_tiempo_apixu_key.TabIndex = 901;
+            groupBox8.Controls.Add(num_tiempo_icono_a);
+            groupBox8.Controls.Add(label24);
+            groupBox8.Controls.Add(num_tiempo_icono_l);
+            groupBox8.Controls.Add(label44);
+            groupBox8.Controls.Add(label45);
+            groupBox8.Controls.Add(num_tiempo_icono_y);
+            groupBox8.Controls.Add(label46);
+            groupBox8.Controls.Add(num_tiempo_icono_x);
+            groupBox8.Controls.Add(label47);
+            groupBox8.Controls.Add(label48);
+            groupBox8.Location = new System.Drawing.Point(3, 122);
+            groupBox8.Margin = new System.Windows.Forms.Padding(2);
+            groupBox8.Name = "groupBox8";
+            groupBox8.Padding = new System.Windows.Forms.Padding(2);
+            groupBox8.Size = new System.Drawing.Size(369, 79);
+            groupBox8.TabIndex = 103;
+            groupBox8.TabStop = false;
+            groupBox8.Text = "Icono";
+            num_tiempo_icono_a.Location = new System.Drawing.Point(176, 48);
+            num_tiempo_icono_a.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            num_tiempo_icono_a.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
+            num_tiempo_icono_a.Name = "num_tiempo_icono_a";
+            num_tiempo_icono_a.Size = new System.Drawing.Size(57, 20);
+            num_tiempo_icono_a.TabIndex = 907;
+            label24.AutoSize = true;
+            label24.Location = new System.Drawing.Point(158, 50);
+            label24.Name = "label24";
+            label24.Size = new System.Drawing.Size(17, 13);
+            label24.TabIndex = 97;
+            label24.Text = "A:";
+            num_tiempo_icono_l.Location = new System.Drawing.Point(94, 48);
+            num_tiempo_icono_l.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            num_tiempo_icono_l.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
+            num_tiempo_icono_l.Name = "num_tiempo_icono_l";
+            num_tiempo_icono_l.Size = new System.Drawing.Size(58, 20);
+            num_tiempo_icono_l.TabIndex = 906;
+            label44.AutoSize = true;
+            label44.Location = new System.Drawing.Point(76, 50);
+            label44.Name = "label44";
+            label44.Size = new System.Drawing.Size(16, 13);
+            label44.TabIndex = 95;
+            label44.Text = "L:";
+            label45.AutoSize = true;
+            label45.Location = new System.Drawing.Point(17, 50);
+            label45.Name = "label45";
+            label45.Size = new System.Drawing.Size(49, 13);
+            label45.TabIndex = 94;
+            label45.Text = "Tamaño:";
+            num_tiempo_icono_y.Location = new System.Drawing.Point(176, 24);
+            num_tiempo_icono_y.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            num_tiempo_icono_y.Minimum = new decimal(new int[] { 100, 0, 0, -2147483648 });
+            num_tiempo_icono_y.Name = "num_tiempo_icono_y";
+            num_tiempo_icono_y.Size = new System.Drawing.Size(58, 20);
+            num_tiempo_icono_y.TabIndex = 905;
+            label46.AutoSize = true;
+            label46.Location = new System.Drawing.Point(158, 28);
+            label46.Name = "label46";
+            label46.Size = new System.Drawing.Size(17, 13);
+            label46.TabIndex = 92;
+            label46.Text = "Y:";
+            num_tiempo_icono_x.Location = new System.Drawing.Point(94, 24);
+            num_tiempo_icono_x.Maximum = new decimal(new int[] { 5000, 0, 0, 0 });
+            num_tiempo_icono_x.Minimum = new decimal(new int[] { 100, 0, 0, -2147483648 });
+            num_tiempo_icono_x.Name = "num_tiempo_icono_x";
+            num_tiempo_icono_x.Size = new System.Drawing.Size(59, 20);
+            num_tiempo_icono_x.TabIndex = 904;
+            label47.AutoSize = true;
+            label47.Location = new System.Drawing.Point(76, 28);
+            label47.Name = "label47";
+            label47.Size = new System.Drawing.Size(17, 13);
+            label47.TabIndex = 90;
+            label47.Text = "X:";
+            label48.AutoSize = true;
+            label48.Location = new System.Drawing.Point(17, 25);
+            label48.Name = "label48";
+            label48.Size = new System.Drawing.Size(50, 13);
+            label48.TabIndex = 89;
+            label48.Text = "Posición:";
+            groupBox6.Controls.Add(num_tiempo_temp_y);
+            groupBox6.Controls.Add(num_tiempo_temp_x);
+            groupBox6.Controls.Add(label37);
+            groupBox6.Controls.Add(label4);
+            groupBox6.Controls.Add(label39);
+            groupBox6.Controls.Add(cbox_tiempo_temp_fuente);
+            groupBox6.Controls.Add(label6);
+            groupBox6.Controls.Add(num_tiempo_temp_tam);
+            groupBox6.Controls.Add(label41);
+            groupBox6.Controls.Add(label42);
+            groupBox6.Controls.Add(cbox_tiempo_temp_color);
+            groupBox6.Controls.Add(panel_tiempo_temp_color);
+            groupBox6.Location = new System.Drawing.Point(3, 199);
+            groupBox6.Name = "groupBox6";
+            groupBox6.Size = new System.Drawing.Size(369, 115);
+            groupBox6.TabIndex = 102;
+            groupBox6.TabStop = false;
+            groupBox6.Text = "Temperatura";
+            num_tiempo_temp_y.Location = new System.Drawing.Point(172, 82);
+            num_tiempo_temp_y.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_tiempo_temp_y.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
+            num_tiempo_temp_y.Name = "num_tiempo_temp_y";
+            num_tiempo_temp_y.Size = new System.Drawing.Size(47, 20);
+            num_tiempo_temp_y.TabIndex = 912;
+            num_tiempo_temp_x.Location = new System.Drawing.Point(95, 82);
+            num_tiempo_temp_x.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_tiempo_temp_x.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
+            num_tiempo_temp_x.Name = "num_tiempo_temp_x";
+            num_tiempo_temp_x.Size = new System.Drawing.Size(48, 20);
+            num_tiempo_temp_x.TabIndex = 911;
+            label37.AutoSize = true;
+            label37.Location = new System.Drawing.Point(149, 85);
+            label37.Name = "label37";
+            label37.Size = new System.Drawing.Size(17, 13);
+            label37.TabIndex = 102;
+            label37.Text = "Y:";
+            label4.AutoSize = true;
+            label4.Location = new System.Drawing.Point(72, 85);
+            label4.Name = "label4";
+            label4.Size = new System.Drawing.Size(17, 13);
+            label4.TabIndex = 103;
+            label4.Text = "X:";
+            label39.AutoSize = true;
+            label39.Location = new System.Drawing.Point(14, 85);
+            label39.Name = "label39";
+            label39.Size = new System.Drawing.Size(50, 13);
+            label39.TabIndex = 101;
+            label39.Text = "Posición:";
+            cbox_tiempo_temp_fuente.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_tiempo_temp_fuente.FormattingEnabled = true;
+            cbox_tiempo_temp_fuente.Location = new System.Drawing.Point(71, 28);
+            cbox_tiempo_temp_fuente.Name = "cbox_tiempo_temp_fuente";
+            cbox_tiempo_temp_fuente.Size = new System.Drawing.Size(131, 21);
+            cbox_tiempo_temp_fuente.TabIndex = 908;
+            label6.AutoSize = true;
+            label6.Location = new System.Drawing.Point(14, 31);
+            label6.Name = "label6";
+            label6.Size = new System.Drawing.Size(43, 13);
+            label6.TabIndex = 93;
+            label6.Text = "Fuente:";
+            num_tiempo_temp_tam.Location = new System.Drawing.Point(263, 29);
+            num_tiempo_temp_tam.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_tiempo_temp_tam.Name = "num_tiempo_temp_tam";
+            num_tiempo_temp_tam.Size = new System.Drawing.Size(39, 20);
+            num_tiempo_temp_tam.TabIndex = 909;
+            label41.AutoSize = true;
+            label41.Location = new System.Drawing.Point(208, 31);
+            label41.Name = "label41";
+            label41.Size = new System.Drawing.Size(49, 13);
+            label41.TabIndex = 95;
+            label41.Text = "Tamaño:";
+            label42.AutoSize = true;
+            label42.Location = new System.Drawing.Point(15, 58);
+            label42.Name = "label42";
+            label42.Size = new System.Drawing.Size(34, 13);
+            label42.TabIndex = 96;
+            label42.Text = "Color:";
+            cbox_tiempo_temp_color.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_tiempo_temp_color.FormattingEnabled = true;
+            cbox_tiempo_temp_color.Location = new System.Drawing.Point(71, 55);
+            cbox_tiempo_temp_color.Name = "cbox_tiempo_temp_color";
+            cbox_tiempo_temp_color.Size = new System.Drawing.Size(131, 21);
+            cbox_tiempo_temp_color.TabIndex = 910;
+            cbox_tiempo_temp_color.SelectedIndexChanged += new System.EventHandler(cbox_tiempo_temp_color_SelectedIndexChanged);
+            panel_tiempo_temp_color.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            panel_tiempo_temp_color.Location = new System.Drawing.Point(211, 55);
+            panel_tiempo_temp_color.Name = "panel_tiempo_temp_color";
+            panel_tiempo_temp_color.Size = new System.Drawing.Size(34, 21);
+            panel_tiempo_temp_color.TabIndex = 98;
+            tab_clock.Controls.Add(groupClock_Example);
+            tab_clock.Controls.Add(groupClock_clock);
+            tab_clock.Location = new System.Drawing.Point(4, 40);
+            tab_clock.Name = "tab_clock";
+            tab_clock.Size = new System.Drawing.Size(374, 347);
+            tab_clock.TabIndex = 12;
+            tab_clock.Text = "Reloj";
+            tab_clock.UseVisualStyleBackColor = true;
+            groupClock_Example.Controls.Add(lbl_clock_example);
+            groupClock_Example.Location = new System.Drawing.Point(3, 127);
+            groupClock_Example.Name = "groupClock_Example";
+            groupClock_Example.Size = new System.Drawing.Size(368, 217);
+            groupClock_Example.TabIndex = 1;
+            groupClock_Example.TabStop = false;
+            groupClock_Example.Text = "Ejemplo";
+            lbl_clock_example.AutoSize = true;
+            lbl_clock_example.Font = new System.Drawing.Font("Microsoft Sans Serif", 56F, System.Drawing.FontStyle.Bold);
+            lbl_clock_example.Location = new System.Drawing.Point(3, 16);
+            lbl_clock_example.Name = "lbl_clock_example";
+            lbl_clock_example.Size = new System.Drawing.Size(231, 85);
+            lbl_clock_example.TabIndex = 0;
+            lbl_clock_example.Text = "12:59";
+            groupClock_clock.Controls.Add(chk_reloj_activo);
+            groupClock_clock.Controls.Add(num_clock_y);
+            groupClock_clock.Controls.Add(num_clock_x);
+            groupClock_clock.Controls.Add(label104);
+            groupClock_clock.Controls.Add(label116);
+            groupClock_clock.Controls.Add(lbl_clock_position);
+            groupClock_clock.Controls.Add(cbox_clock_font);
+            groupClock_clock.Controls.Add(lbl_clock_font);
+            groupClock_clock.Controls.Add(num_clock_size);
+            groupClock_clock.Controls.Add(lbl_clock_size);
+            groupClock_clock.Controls.Add(lbl_clock_color);
+            groupClock_clock.Controls.Add(cbox_clock_color);
+            groupClock_clock.Controls.Add(panel_clock);
+            groupClock_clock.Location = new System.Drawing.Point(3, 1);
+            groupClock_clock.Name = "groupClock_clock";
+            groupClock_clock.Size = new System.Drawing.Size(368, 120);
+            groupClock_clock.TabIndex = 0;
+            groupClock_clock.TabStop = false;
+            groupClock_clock.Text = "Reloj";
+            chk_reloj_activo.AutoSize = true;
+            chk_reloj_activo.Location = new System.Drawing.Point(297, 80);
+            chk_reloj_activo.Margin = new System.Windows.Forms.Padding(2);
+            chk_reloj_activo.Name = "chk_reloj_activo";
+            chk_reloj_activo.Size = new System.Drawing.Size(56, 17);
+            chk_reloj_activo.TabIndex = 1006;
+            chk_reloj_activo.Text = "Activo";
+            chk_reloj_activo.UseVisualStyleBackColor = true;
+            num_clock_y.Location = new System.Drawing.Point(172, 82);
+            num_clock_y.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_clock_y.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
+            num_clock_y.Name = "num_clock_y";
+            num_clock_y.Size = new System.Drawing.Size(47, 20);
+            num_clock_y.TabIndex = 1005;
+            num_clock_x.Location = new System.Drawing.Point(95, 82);
+            num_clock_x.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_clock_x.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
+            num_clock_x.Name = "num_clock_x";
+            num_clock_x.Size = new System.Drawing.Size(48, 20);
+            num_clock_x.TabIndex = 1004;
+            label104.AutoSize = true;
+            label104.Location = new System.Drawing.Point(149, 85);
+            label104.Name = "label104";
+            label104.Size = new System.Drawing.Size(17, 13);
+            label104.TabIndex = 102;
+            label104.Text = "Y:";
+            label116.AutoSize = true;
+            label116.Location = new System.Drawing.Point(72, 85);
+            label116.Name = "label116";
+            label116.Size = new System.Drawing.Size(17, 13);
+            label116.TabIndex = 103;
+            label116.Text = "X:";
+            lbl_clock_position.AutoSize = true;
+            lbl_clock_position.Location = new System.Drawing.Point(14, 85);
+            lbl_clock_position.Name = "lbl_clock_position";
+            lbl_clock_position.Size = new System.Drawing.Size(50, 13);
+            lbl_clock_position.TabIndex = 101;
+            lbl_clock_position.Text = "Posición:";
+            cbox_clock_font.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_clock_font.FormattingEnabled = true;
+            cbox_clock_font.Location = new System.Drawing.Point(71, 28);
+            cbox_clock_font.Name = "cbox_clock_font";
+            cbox_clock_font.Size = new System.Drawing.Size(131, 21);
+            cbox_clock_font.TabIndex = 1001;
+            cbox_clock_font.SelectedIndexChanged += new System.EventHandler(cbox_clock_font_SelectedIndexChanged);
+            lbl_clock_font.AutoSize = true;
+            lbl_clock_font.Location = new System.Drawing.Point(14, 31);
+            lbl_clock_font.Name = "lbl_clock_font";
+            lbl_clock_font.Size = new System.Drawing.Size(43, 13);
+            lbl_clock_font.TabIndex = 93;
+            lbl_clock_font.Text = "Fuente:";
+            num_clock_size.Location = new System.Drawing.Point(263, 29);
+            num_clock_size.Maximum = new decimal(new int[] { 2000, 0, 0, 0 });
+            num_clock_size.Name = "num_clock_size";
+            num_clock_size.Size = new System.Drawing.Size(39, 20);
+            num_clock_size.TabIndex = 1002;
+            num_clock_size.ValueChanged += new System.EventHandler(num_clock_size_ValueChanged);
+            lbl_clock_size.AutoSize = true;
+            lbl_clock_size.Location = new System.Drawing.Point(208, 31);
+            lbl_clock_size.Name = "lbl_clock_size";
+            lbl_clock_size.Size = new System.Drawing.Size(49, 13);
+            lbl_clock_size.TabIndex = 95;
+            lbl_clock_size.Text = "Tamaño:";
+            lbl_clock_color.AutoSize = true;
+            lbl_clock_color.Location = new System.Drawing.Point(15, 58);
+            lbl_clock_color.Name = "lbl_clock_color";
+            lbl_clock_color.Size = new System.Drawing.Size(34, 13);
+            lbl_clock_color.TabIndex = 96;
+            lbl_clock_color.Text = "Color:";
+            cbox_clock_color.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_clock_color.FormattingEnabled = true;
+            cbox_clock_color.Location = new System.Drawing.Point(71, 55);
+            cbox_clock_color.Name = "cbox_clock_color";
+            cbox_clock_color.Size = new System.Drawing.Size(131, 21);
+            cbox_clock_color.TabIndex = 1003;
+            cbox_clock_color.SelectedIndexChanged += new System.EventHandler(cbox_clock_color_SelectedIndexChanged);
+            panel_clock.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            panel_clock.Location = new System.Drawing.Point(211, 55);
+            panel_clock.Name = "panel_clock";
+            panel_clock.Size = new System.Drawing.Size(34, 21);
+            panel_clock.TabIndex = 98;
+            tab_keys.Controls.Add(cbox_key_print_g12);
+            tab_keys.Controls.Add(cbox_key_next_g12);
+            tab_keys.Controls.Add(cbox_key_back_g12);
+            tab_keys.Controls.Add(lbl_keys_group_12);
+            tab_keys.Controls.Add(cbox_key_print_g11);
+            tab_keys.Controls.Add(cbox_key_next_g11);
+            tab_keys.Controls.Add(cbox_key_back_g11);
+            tab_keys.Controls.Add(lbl_keys_group_11);
+            tab_keys.Controls.Add(cbox_key_print_g10);
+            tab_keys.Controls.Add(cbox_key_next_g10);
+            tab_keys.Controls.Add(cbox_key_back_g10);
+            tab_keys.Controls.Add(lbl_keys_group_10);
+            tab_keys.Controls.Add(cbox_key_print_g9);
+            tab_keys.Controls.Add(cbox_key_next_g9);
+            tab_keys.Controls.Add(cbox_key_back_g9);
+            tab_keys.Controls.Add(lbl_keys_group_9);
+            tab_keys.Controls.Add(cbox_key_print_g8);
+            tab_keys.Controls.Add(cbox_key_next_g8);
+            tab_keys.Controls.Add(cbox_key_back_g8);
+            tab_keys.Controls.Add(lbl_keys_group_8);
+            tab_keys.Controls.Add(cbox_key_print_g7);
+            tab_keys.Controls.Add(cbox_key_next_g7);
+            tab_keys.Controls.Add(cbox_key_back_g7);
+            tab_keys.Controls.Add(lbl_keys_group_7);
+            tab_keys.Controls.Add(cbox_key_print_g6);
+            tab_keys.Controls.Add(cbox_key_next_g6);
+            tab_keys.Controls.Add(cbox_key_back_g6);
+            tab_keys.Controls.Add(lbl_keys_group_6);
+            tab_keys.Controls.Add(cbox_key_print_g5);
+            tab_keys.Controls.Add(cbox_key_next_g5);
+            tab_keys.Controls.Add(cbox_key_back_g5);
+            tab_keys.Controls.Add(lbl_keys_group_5);
+            tab_keys.Controls.Add(cbox_key_print_g4);
+            tab_keys.Controls.Add(cbox_key_next_g4);
+            tab_keys.Controls.Add(cbox_key_back_g4);
+            tab_keys.Controls.Add(lbl_keys_group_4);
+            tab_keys.Controls.Add(cbox_key_print_g3);
+            tab_keys.Controls.Add(cbox_key_next_g3);
+            tab_keys.Controls.Add(cbox_key_back_g3);
+            tab_keys.Controls.Add(lbl_keys_group_3);
+            tab_keys.Controls.Add(cbox_key_print_g2);
+            tab_keys.Controls.Add(cbox_key_next_g2);
+            tab_keys.Controls.Add(cbox_key_back_g2);
+            tab_keys.Controls.Add(lbl_keys_group_2);
+            tab_keys.Controls.Add(cbox_key_print_g1);
+            tab_keys.Controls.Add(cbox_key_next_g1);
+            tab_keys.Controls.Add(cbox_key_back_g1);
+            tab_keys.Controls.Add(lbl_keys_group_1);
+            tab_keys.Controls.Add(chk_keys_printer);
+            tab_keys.Controls.Add(chk_keys_nextback);
+            tab_keys.Controls.Add(lbl_back);
+            tab_keys.Controls.Add(lbl_print);
+            tab_keys.Controls.Add(lbl_next);
+            tab_keys.Location = new System.Drawing.Point(4, 40);
+            tab_keys.Name = "tab_keys";
+            tab_keys.Padding = new System.Windows.Forms.Padding(3);
+            tab_keys.Size = new System.Drawing.Size(374, 347);
+            tab_keys.TabIndex = 14;
+            tab_keys.Text = "Teclas";
+            tab_keys.UseVisualStyleBackColor = true;
+            cbox_key_print_g12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g12.FormattingEnabled = true;
+            cbox_key_print_g12.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g12.Location = new System.Drawing.Point(254, 321);
+            cbox_key_print_g12.Name = "cbox_key_print_g12";
+            cbox_key_print_g12.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g12.TabIndex = 642;
+            cbox_key_print_g12.Visible = false;
+            cbox_key_next_g12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_next_g12.FormattingEnabled = true;
+            cbox_key_next_g12.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_next_g12.Location = new System.Drawing.Point(126, 321);
+            cbox_key_next_g12.Name = "cbox_key_next_g12";
+            cbox_key_next_g12.Size = new System.Drawing.Size(57, 21);
+            cbox_key_next_g12.TabIndex = 629;
+            cbox_key_back_g12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_back_g12.FormattingEnabled = true;
+            cbox_key_back_g12.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_back_g12.Location = new System.Drawing.Point(63, 321);
+            cbox_key_back_g12.Name = "cbox_key_back_g12";
+            cbox_key_back_g12.Size = new System.Drawing.Size(57, 21);
+            cbox_key_back_g12.TabIndex = 628;
+            lbl_keys_group_12.AutoSize = true;
+            lbl_keys_group_12.Location = new System.Drawing.Point(9, 324);
+            lbl_keys_group_12.Name = "lbl_keys_group_12";
+            lbl_keys_group_12.Size = new System.Drawing.Size(54, 13);
+            lbl_keys_group_12.TabIndex = 48;
+            lbl_keys_group_12.Text = "Grupo 12:";
+            cbox_key_print_g11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g11.FormattingEnabled = true;
+            cbox_key_print_g11.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g11.Location = new System.Drawing.Point(254, 294);
+            cbox_key_print_g11.Name = "cbox_key_print_g11";
+            cbox_key_print_g11.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g11.TabIndex = 641;
+            cbox_key_print_g11.Visible = false;
+            cbox_key_next_g11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_next_g11.FormattingEnabled = true;
+            cbox_key_next_g11.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_next_g11.Location = new System.Drawing.Point(126, 294);
+            cbox_key_next_g11.Name = "cbox_key_next_g11";
+            cbox_key_next_g11.Size = new System.Drawing.Size(57, 21);
+            cbox_key_next_g11.TabIndex = 627;
+            cbox_key_back_g11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_back_g11.FormattingEnabled = true;
+            cbox_key_back_g11.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_back_g11.Location = new System.Drawing.Point(63, 294);
+            cbox_key_back_g11.Name = "cbox_key_back_g11";
+            cbox_key_back_g11.Size = new System.Drawing.Size(57, 21);
+            cbox_key_back_g11.TabIndex = 626;
+            lbl_keys_group_11.AutoSize = true;
+            lbl_keys_group_11.Location = new System.Drawing.Point(9, 297);
+            lbl_keys_group_11.Name = "lbl_keys_group_11";
+            lbl_keys_group_11.Size = new System.Drawing.Size(54, 13);
+            lbl_keys_group_11.TabIndex = 44;
+            lbl_keys_group_11.Text = "Grupo 11:";
+            cbox_key_print_g10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g10.FormattingEnabled = true;
+            cbox_key_print_g10.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g10.Location = new System.Drawing.Point(254, 267);
+            cbox_key_print_g10.Name = "cbox_key_print_g10";
+            cbox_key_print_g10.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g10.TabIndex = 640;
+            cbox_key_print_g10.Visible = false;
+            cbox_key_next_g10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_next_g10.FormattingEnabled = true;
+            cbox_key_next_g10.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_next_g10.Location = new System.Drawing.Point(126, 267);
+            cbox_key_next_g10.Name = "cbox_key_next_g10";
+            cbox_key_next_g10.Size = new System.Drawing.Size(57, 21);
+            cbox_key_next_g10.TabIndex = 625;
+            cbox_key_back_g10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_back_g10.FormattingEnabled = true;
+            cbox_key_back_g10.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_back_g10.Location = new System.Drawing.Point(63, 267);
+            cbox_key_back_g10.Name = "cbox_key_back_g10";
+            cbox_key_back_g10.Size = new System.Drawing.Size(57, 21);
+            cbox_key_back_g10.TabIndex = 624;
+            lbl_keys_group_10.AutoSize = true;
+            lbl_keys_group_10.Location = new System.Drawing.Point(9, 270);
+            lbl_keys_group_10.Name = "lbl_keys_group_10";
+            lbl_keys_group_10.Size = new System.Drawing.Size(54, 13);
+            lbl_keys_group_10.TabIndex = 40;
+            lbl_keys_group_10.Text = "Grupo 10:";
+            cbox_key_print_g9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g9.FormattingEnabled = true;
+            cbox_key_print_g9.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g9.Location = new System.Drawing.Point(254, 240);
+            cbox_key_print_g9.Name = "cbox_key_print_g9";
+            cbox_key_print_g9.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g9.TabIndex = 639;
+            cbox_key_print_g9.Visible = false;
+            cbox_key_next_g9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_next_g9.FormattingEnabled = true;
+            cbox_key_next_g9.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_next_g9.Location = new System.Drawing.Point(126, 240);
+            cbox_key_next_g9.Name = "cbox_key_next_g9";
+            cbox_key_next_g9.Size = new System.Drawing.Size(57, 21);
+            cbox_key_next_g9.TabIndex = 621;
+            cbox_key_back_g9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_back_g9.FormattingEnabled = true;
+            cbox_key_back_g9.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_back_g9.Location = new System.Drawing.Point(63, 240);
+            cbox_key_back_g9.Name = "cbox_key_back_g9";
+            cbox_key_back_g9.Size = new System.Drawing.Size(57, 21);
+            cbox_key_back_g9.TabIndex = 620;
+            lbl_keys_group_9.AutoSize = true;
+            lbl_keys_group_9.Location = new System.Drawing.Point(9, 243);
+            lbl_keys_group_9.Name = "lbl_keys_group_9";
+            lbl_keys_group_9.Size = new System.Drawing.Size(48, 13);
+            lbl_keys_group_9.TabIndex = 36;
+            lbl_keys_group_9.Text = "Grupo 9:";
+            cbox_key_print_g8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g8.FormattingEnabled = true;
+            cbox_key_print_g8.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g8.Location = new System.Drawing.Point(254, 213);
+            cbox_key_print_g8.Name = "cbox_key_print_g8";
+            cbox_key_print_g8.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g8.TabIndex = 638;
+            cbox_key_print_g8.Visible = false;
+            cbox_key_next_g8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_next_g8.FormattingEnabled = true;
+            cbox_key_next_g8.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_next_g8.Location = new System.Drawing.Point(126, 213);
+            cbox_key_next_g8.Name = "cbox_key_next_g8";
+            cbox_key_next_g8.Size = new System.Drawing.Size(57, 21);
+            cbox_key_next_g8.TabIndex = 619;
+            cbox_key_back_g8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_back_g8.FormattingEnabled = true;
+            cbox_key_back_g8.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_back_g8.Location = new System.Drawing.Point(63, 213);
+            cbox_key_back_g8.Name = "cbox_key_back_g8";
+            cbox_key_back_g8.Size = new System.Drawing.Size(57, 21);
+            cbox_key_back_g8.TabIndex = 618;
+            lbl_keys_group_8.AutoSize = true;
+            lbl_keys_group_8.Location = new System.Drawing.Point(9, 216);
+            lbl_keys_group_8.Name = "lbl_keys_group_8";
+            lbl_keys_group_8.Size = new System.Drawing.Size(48, 13);
+            lbl_keys_group_8.TabIndex = 32;
+            lbl_keys_group_8.Text = "Grupo 8:";
+            cbox_key_print_g7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g7.FormattingEnabled = true;
+            cbox_key_print_g7.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g7.Location = new System.Drawing.Point(254, 186);
+            cbox_key_print_g7.Name = "cbox_key_print_g7";
+            cbox_key_print_g7.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g7.TabIndex = 637;
+            cbox_key_print_g7.Visible = false;
+            cbox_key_next_g7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_next_g7.FormattingEnabled = true;
+            cbox_key_next_g7.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_next_g7.Location = new System.Drawing.Point(126, 186);
+            cbox_key_next_g7.Name = "cbox_key_next_g7";
+            cbox_key_next_g7.Size = new System.Drawing.Size(57, 21);
+            cbox_key_next_g7.TabIndex = 617;
+            cbox_key_back_g7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_back_g7.FormattingEnabled = true;
+            cbox_key_back_g7.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_back_g7.Location = new System.Drawing.Point(63, 186);
+            cbox_key_back_g7.Name = "cbox_key_back_g7";
+            cbox_key_back_g7.Size = new System.Drawing.Size(57, 21);
+            cbox_key_back_g7.TabIndex = 616;
+            lbl_keys_group_7.AutoSize = true;
+            lbl_keys_group_7.Location = new System.Drawing.Point(9, 189);
+            lbl_keys_group_7.Name = "lbl_keys_group_7";
+            lbl_keys_group_7.Size = new System.Drawing.Size(48, 13);
+            lbl_keys_group_7.TabIndex = 28;
+            lbl_keys_group_7.Text = "Grupo 7:";
+            cbox_key_print_g6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g6.FormattingEnabled = true;
+            cbox_key_print_g6.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g6.Location = new System.Drawing.Point(254, 159);
+            cbox_key_print_g6.Name = "cbox_key_print_g6";
+            cbox_key_print_g6.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g6.TabIndex = 636;
+            cbox_key_print_g6.Visible = false;
+            cbox_key_next_g6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_next_g6.FormattingEnabled = true;
+            cbox_key_next_g6.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_next_g6.Location = new System.Drawing.Point(126, 159);
+            cbox_key_next_g6.Name = "cbox_key_next_g6";
+            cbox_key_next_g6.Size = new System.Drawing.Size(57, 21);
+            cbox_key_next_g6.TabIndex = 615;
+            cbox_key_back_g6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_back_g6.FormattingEnabled = true;
+            cbox_key_back_g6.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_back_g6.Location = new System.Drawing.Point(63, 159);
+            cbox_key_back_g6.Name = "cbox_key_back_g6";
+            cbox_key_back_g6.Size = new System.Drawing.Size(57, 21);
+            cbox_key_back_g6.TabIndex = 614;
+            lbl_keys_group_6.AutoSize = true;
+            lbl_keys_group_6.Location = new System.Drawing.Point(9, 162);
+            lbl_keys_group_6.Name = "lbl_keys_group_6";
+            lbl_keys_group_6.Size = new System.Drawing.Size(48, 13);
+            lbl_keys_group_6.TabIndex = 24;
+            lbl_keys_group_6.Text = "Grupo 6:";
+            cbox_key_print_g5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbox_key_print_g5.FormattingEnabled = true;
+            cbox_key_print_g5.Items.AddRange(new object[] {
+            "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12",
+            "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N",
+            "O", "P", "Q", "R", "S", "T", "V", "W", "X", "Y", "Z"});
+            cbox_key_print_g5.Location = new System.Drawing.Point(254, 132);
+            cbox_key_print_g5.Name = "cbox_key_print_g5";
+            cbox_key_print_g5.Size = new System.Drawing.Size(57, 21);
+            cbox_key_print_g5.TabIndex = 635;
+            cbox_key_print_g5.Visible = false;
+        }
+    }
+}

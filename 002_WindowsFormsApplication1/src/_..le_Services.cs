@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+namespace WindowsFormsApplication1
+{
+    public partial class pantalla : Form
+    {
+    }
+}
