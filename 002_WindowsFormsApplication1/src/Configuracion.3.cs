@@ -2,7 +2,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Speech.Synthesis;
 using System.Windows.Forms;
-using Turnero.Ini;
 using Turnero.Properties;
 
 
@@ -326,10 +325,10 @@ namespace WindowsFormsApplication1
 
 
             /*CLIENTS*/
-            Settings.Default.clients_change_group = this.clients_change_group;
-            Settings.Default.clients_modify_config = this.clients_modify_config;
-            Settings.Default.clients_modify_counter = this.clients_modify_counter;
-            Settings.Default.clients_modify_marquee = this.clients_modify_marquee; 
+            Settings.Default.clients_change_group = clients_change_group;
+            Settings.Default.clients_modify_config = clients_modify_config;
+            Settings.Default.clients_modify_counter = clients_modify_counter;
+            Settings.Default.clients_modify_marquee = clients_modify_marquee; 
 
             // Despite the cbox prefix this is a checkbox. It is stored as 1 or 0.
             if (this.cbox_conserv_color.Checked == true)
@@ -343,7 +342,7 @@ namespace WindowsFormsApplication1
 
             // Taken from the form field, not from num_SpeechWait, which feeds speech_waitTime
             // instead.
-            Settings.Default.waitTime = this.waitTime;
+            Settings.Default.waitTime = waitTime;
             Settings.Default.groups_font = this.cbox_history_font.Text;
             Settings.Default.groups_color = this.cbox_history_color.Text;
             // Any state other than rbton_orderByGroup checked, including no radio button selected,

@@ -125,7 +125,7 @@ namespace WindowsFormsApplication1
 
             string serialCode = txt_serial_code.Text.Length >= 3 ? txt_serial_code.Text.Substring(3, txt_serial_code.Text.Length - 3) : String.Empty;
 
-            if (serialCode == Encrypt(id, passPhrase, saltValue, hashAlgorithm, passwordIterations, initVector, keySize) || txt_serial_code.Text == "<MASTER_SERIAL_1>" || txt_serial_code.Text == "<MASTER_SERIAL_2>")
+            if (serialCode == Encrypt(id, pantalla.passPhrase, pantalla.saltValue, pantalla.hashAlgorithm, pantalla.passwordIterations, pantalla.initVector, pantalla.keySize) || txt_serial_code.Text == "<MASTER_SERIAL_1>" || txt_serial_code.Text == "<MASTER_SERIAL_2>")
             {
                 if (idioma == 1)
                 {

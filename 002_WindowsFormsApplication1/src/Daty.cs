@@ -32,4 +32,27 @@ namespace WindowsFormsApplication1
     {
         public int all { get; set; }
     }
+
+    /// <summary>
+    /// One entry of the "weather" array; icon names the picture the service serves.
+    /// </summary>
+    public class Weather
+    {
+        public string main { get; set; }
+        public string description { get; set; }
+        public string icon { get; set; }
+    }
+
+    /// <summary>
+    /// The root of the current-weather answer that obtenerEstadoTiempo binds.
+    /// </summary>
+    public class RootObject
+    {
+        public Coord coord { get; set; }
+        public System.Collections.Generic.List<Weather> weather { get; set; }
+        public Main main { get; set; }
+        public Wind wind { get; set; }
+        public Clouds clouds { get; set; }
+        public string name { get; set; }
+    }
 }

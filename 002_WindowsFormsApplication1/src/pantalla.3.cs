@@ -608,7 +608,8 @@ namespace WindowsFormsApplication1
 				if (e.KeyData == Turnero.Properties.Settings.Default.keys_g12_print) {
 					imprime("G12");
 				}
-			}else if(e.KeyData == Keys.Escape)
+			}
+			if(e.KeyData == Keys.Escape)
             {
 				// idioma selects the prompt: 1 Spanish, 0 English, 2 Portuguese. Any other value
 				// shows no prompt and Escape does nothing.

@@ -6,7 +6,6 @@ using System.Speech.Synthesis;
 using Turnero;
 using System.Speech.AudioFormat;
 using System.Data.SqlClient;
-using Instant;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -507,6 +507,10 @@ namespace WindowsFormsApplication1
                         Turnero.Properties.Settings.Default.marquee_text4 = dwFromClient.T4;
                         Turnero.Properties.Settings.Default.marquee_text5 = dwFromClient.T5;
                         Turnero.Properties.Settings.Default.Save();
+                        // The scrolling marquee takes the new texts now, and the feed's titles after them.
+                        lbl_marquee.Text = "";
+                        cargarMarquesina();
+                        timer_marquee_load_rss_Tick(null, null);
                     }
                 }
 

@@ -485,16 +485,16 @@ namespace WindowsFormsApplication1
                 }
                 if (dwFromClient.Group == "G6")
                 {
-                    lbl_principal_letra.Text = G5_letter;
+                    lbl_principal_letra.Text = G6_letter;
 
-                    lbl_principal_titulo.Text = Turnero.Properties.Settings.Default.groups_g5_name;
+                    lbl_principal_titulo.Text = Turnero.Properties.Settings.Default.groups_g6_name;
                     if (Turnero.Properties.Settings.Default.groups_letter_visible == 1)
                     {
-                        lbl_principal_letra.Text = Turnero.Properties.Settings.Default.groups_g5_prefix + G5_letter;
+                        lbl_principal_letra.Text = Turnero.Properties.Settings.Default.groups_g6_prefix + G6_letter;
                     }
                     else
                     {
-                        lbl_principal_letra.Text = Turnero.Properties.Settings.Default.groups_g5_prefix;
+                        lbl_principal_letra.Text = Turnero.Properties.Settings.Default.groups_g6_prefix;
                     }
                 }
                 if (dwFromClient.Group == "G7")
@@ -614,7 +614,6 @@ namespace WindowsFormsApplication1
                 playSound();
             }
 
-            timerSpeechWaitTime.Start();
             // A positive speech_waitTime delays the speech through the timer so it does not
             // overlap the sound. A value of zero speaks immediately.
             if (Turnero.Properties.Settings.Default.speech_waitTime > 0)

@@ -8,9 +8,6 @@ using System.Speech.Synthesis;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using WindowsFormsApplication1.src;
-using WindowsFormsApplication1.src.app_info;
-using src.Rpt_pantalla;
 using Turnero.Properties;
 
 namespace WindowsFormsApplication1

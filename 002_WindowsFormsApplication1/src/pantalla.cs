@@ -148,12 +148,12 @@ namespace WindowsFormsApplication1
             return a4;
         }
 
-        private string passPhrase = "turnero3";
-        private string saltValue = "s@1tValue";
-        private string hashAlgorithm = "SHA1";
-        private int passwordIterations =2;
-        private string initVector = "@1B2c3D4e5F6g7H8";
-        private int keySize = 256;
+        internal static string passPhrase = "turnero3";
+        internal static string saltValue = "s@1tValue";
+        internal static string hashAlgorithm = "SHA1";
+        internal static int passwordIterations =2;
+        internal static string initVector = "@1B2c3D4e5F6g7H8";
+        internal static int keySize = 256;
 
         /// <summary>
         /// Deterministic for a given input: the key, salt and IV are fixed, so the same processor

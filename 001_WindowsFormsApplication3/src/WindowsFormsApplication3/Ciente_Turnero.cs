@@ -37,6 +37,7 @@ namespace WindowsFormsApplication3
 
             Thread th = new Thread(new ThreadStart(server1));
             th.Start();
+            readConfigFromServer();
 
             validarIdioma();
 
@@ -234,7 +235,7 @@ namespace WindowsFormsApplication3
                     //Configuraciones desde Server_turnero
                     cbox_tipo_llamado.Text = dwFromClient.Group;
                     Turnero.Properties.Settings.Default.grupo = dwFromClient.Group;
-                    wait_time = Convert.ToInt32(dwFromClient.T1);
+                    Turnero.Properties.Settings.Default.wait_time = wait_time = Convert.ToInt32(dwFromClient.T1);
 
                     if (dwFromClient.T3 == "1") { mnu_configuracion.Items[1].Enabled = true; }
                     else if (dwFromClient.T3 == "0") { mnu_configuracion.Items[1].Enabled = false; }

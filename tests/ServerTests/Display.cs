@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using WindowsFormsApplication1;
+
+namespace ServerTests
+{
+    /// <summary>
+    /// Starts the display as Program.Main does (new pantalla, shown) in this test process, and
+    /// closes it again, which stops its listener. Its files (desk list, log) lie beside the program,
+    /// in this test's output folder.
+    /// </summary>
+    public sealed class Display : IDisposable
+    {
+        public static readonly string Folder = Path.GetDirectoryName(typeof(pantalla).Assembly.Location);
+        public readonly pantalla Form;
+
+        public Display()
+        {
+            // Started from / as the README says, so the program's relative paths land beside it.
+            Directory.SetCurrentDirectory("/");
+            // Several displays start one after the other in one process; the single-instance check
+            // would end the process at the second.
+            Turnero.Properties.Settings.Default.multiple_pantalla = true;
+            Form = new pantalla();
+            Form.Show();
+            Pump(300);
+        }
+
+        /// <summary>Writes direcciones_puestos.xml beside the program: numero, ip, port, group per desk.</summary>
+        public static void WriteDesks(params string[] desks)
+        {
+            string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?><ArrayOfPuesto>";
+            foreach (string d in desks)
+            {
+                string[] p = d.Split(',');
+                xml += "<Puesto><numero>" + p[0] + "</numero><ip>" + p[1] + "</ip><puerto>" + p[2] + "</puerto><tipo>" + p[3] + "</tipo></Puesto>";
+            }
+            File.WriteAllText(Path.Combine(Folder, "direcciones_puestos.xml"), xml + "</ArrayOfPuesto>");
+        }
+
+        public static string Log()
+        {
+            string path = Path.Combine(Folder, "log.txt");
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(pantalla).GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+        }
+
+        public Control Control(string name)
+        {
+            return Form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Runs the form's messages for the given time, or until done says so.</summary>
+        public static void Pump(int ms, Func<bool> done = null)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end && (done == null || !done()))
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+            Pump(100);
+        }
+    }
+}
