@@ -13,6 +13,14 @@ namespace Turnero.Properties {
         public Settings() {
         }
 
+        // Mono writes a value that was never set as empty, so every value is set once before it saves.
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty p in this.Properties) {
+                this[p.Name] = this[p.Name];
+            }
+            base.Save();
+        }
+
         /// <summary>
         /// Every caller gets the same object, so a value set here is seen at once by all forms.
         /// Changes reach the user's config file only when Save is called.

@@ -134,7 +134,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("45")]
+        [global::System.Configuration.DefaultSettingValueAttribute("50")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int clock_y {
             get {
@@ -1526,7 +1526,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("300")]
+        [global::System.Configuration.DefaultSettingValueAttribute("220")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int image_a {
             get {
@@ -1538,7 +1538,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("160")]
+        [global::System.Configuration.DefaultSettingValueAttribute("180")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int image_l {
             get {
@@ -1550,7 +1550,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("40")]
+        [global::System.Configuration.DefaultSettingValueAttribute("420")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int image_x {
             get {
@@ -1562,7 +1562,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("520")]
+        [global::System.Configuration.DefaultSettingValueAttribute("260")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int image_y {
             get {
@@ -2402,7 +2402,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("180")]
+        [global::System.Configuration.DefaultSettingValueAttribute("310")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int principal_letra_y {
             get {
@@ -2462,7 +2462,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("420")]
+        [global::System.Configuration.DefaultSettingValueAttribute("520")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int principal_n_operador_y {
             get {
@@ -2522,7 +2522,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("180")]
+        [global::System.Configuration.DefaultSettingValueAttribute("310")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int principal_numero_y {
             get {
@@ -2594,7 +2594,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("110")]
+        [global::System.Configuration.DefaultSettingValueAttribute("250")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int principal_t_operador_y {
             get {
@@ -3842,7 +3842,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("560")]
+        [global::System.Configuration.DefaultSettingValueAttribute("220")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int url_a {
             get {
@@ -3854,7 +3854,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("160")]
+        [global::System.Configuration.DefaultSettingValueAttribute("180")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int url_l {
             get {
@@ -3866,7 +3866,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("40")]
+        [global::System.Configuration.DefaultSettingValueAttribute("420")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int url_x {
             get {
@@ -3878,7 +3878,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("520")]
+        [global::System.Configuration.DefaultSettingValueAttribute("260")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int url_y {
             get {
@@ -3890,7 +3890,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("320")]
+        [global::System.Configuration.DefaultSettingValueAttribute("220")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int video_a {
             get {
@@ -3914,7 +3914,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("160")]
+        [global::System.Configuration.DefaultSettingValueAttribute("180")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int video_l {
             get {
@@ -3938,7 +3938,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("40")]
+        [global::System.Configuration.DefaultSettingValueAttribute("420")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int video_x {
             get {
@@ -3950,7 +3950,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("520")]
+        [global::System.Configuration.DefaultSettingValueAttribute("260")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int video_y {
             get {
