@@ -52,6 +52,12 @@ namespace ServerTests
             return (T)typeof(pantalla).GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
         }
 
+        /// <summary>Runs one of the form's own event handlers, as its control or timer would.</summary>
+        public void Raise(string handler, EventArgs e)
+        {
+            typeof(pantalla).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, new object[] { Form, e });
+        }
+
         public Control Control(string name)
         {
             return Form.Controls.Find(name, true)[0];
@@ -68,11 +74,54 @@ namespace ServerTests
             }
         }
 
+        /// <summary>
+        /// A modal dialog blocks its caller: a timer in the dialog's message loop finds the open
+        /// one and drives it.
+        /// </summary>
+        public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible && !(f is pantalla))
+                    {
+                        timer.Stop();
+                        act((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>A key pressed on the display, through the form's own KeyDown.</summary>
+        public void Key(Keys key)
+        {
+            Thread.Sleep(20);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { new KeyEventArgs(key) });
+            Pump(50);
+        }
+
         public void Dispose()
         {
-            Form.Close();
+            if (!Form.IsDisposed) Form.Close();
             Form.Dispose();
             Pump(100);
+            Restore();
+        }
+
+        /// <summary>
+        /// Puts every setting back to its default, value by value: the display's background tasks
+        /// still read the settings, and Settings.Reset rebuilds their cache under them (Mono).
+        /// </summary>
+        public static void Restore()
+        {
+            foreach (System.Configuration.SettingsProperty p in Turnero.Properties.Settings.Default.Properties)
+            {
+                Turnero.Properties.Settings.Default[p.Name] = System.ComponentModel.TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
+            }
         }
     }
 }

@@ -19,6 +19,8 @@ namespace WindowsFormsApplication3
 
         private int wait_time;
         private DataWindow dwFromClient = null;
+        // The last number the server gave this desk, which Announce calls again.
+        private DataWindow llamado = new DataWindow();
         private string numero;
         private DateTime contador_tiempo = new DateTime();
 
@@ -123,7 +125,7 @@ namespace WindowsFormsApplication3
                 server = new TcpListener(port_local);
                 server.Start();
 
-                Byte[] bytes = new Byte[256];
+                Byte[] bytes = new Byte[4096];
 
                 String data = null;
 
@@ -219,6 +221,7 @@ namespace WindowsFormsApplication3
                 if (dwFromClient.Type == 200)
                 {
                     lbl_actual.Text = dwFromClient.Letter + dwFromClient.Number;
+                    llamado = dwFromClient;
                 }
 
                 if (dwFromClient.Type == 500)
@@ -406,6 +409,8 @@ namespace WindowsFormsApplication3
                     dw_temp.Type = 102;
                     dw_temp.Client = puesto;
                     dw_temp.Group = cbox_tipo_llamado.Text;
+                    dw_temp.Letter = llamado.Letter;
+                    dw_temp.Number = llamado.Number;
 
                     Connect(this.ip_destino, GenerateXmlString(dw_temp), Convert.ToInt32(this.puerto_destino));
 
@@ -545,6 +550,7 @@ namespace WindowsFormsApplication3
         {
             DataWindow dw_temp = new DataWindow();
             dw_temp.Type = 530;
+            dw_temp.Client = puesto;
             Connect(this.ip_destino, GenerateXmlString(dw_temp), Convert.ToInt32(this.puerto_destino)); 
 
         }
