@@ -18,20 +18,19 @@ namespace WindowsFormsApplication1
         /// </summary>
         public void leerConfiguracion(int tipo) {
             //En este apartado se coloca el codigo de cliente para habilitar el número de turneros clientes que se pueden asignar
-            if (Properties.Settings.Default.serial_code.Substring(0, 3) == "932") {
+            if (Properties.Settings.Default.serial_code.StartsWith("932")) {
                 // The licence text depends only on the first three characters of serial_code. A
-                // serial code shorter than three characters makes Substring throw
-                // ArgumentOutOfRangeException before any control is filled. A null serial_code
-                // throws NullReferenceException instead.
+                // serial code shorter than three characters, which Activar stores as typed, gets
+                // the last branch. A null serial_code throws NullReferenceException.
                 lbl_cantidad_usuarios.Text = "Válido hasta 2 Turneros Clientes";
             }
-            else if (Properties.Settings.Default.serial_code.Substring(0, 3) == "503") { // 6 puestos
+            else if (Properties.Settings.Default.serial_code.StartsWith("503")) { // 6 puestos
                 lbl_cantidad_usuarios.Text = "Válido hasta 6 Turneros Clientes";
             }
-            else if (Properties.Settings.Default.serial_code.Substring(0, 3) == "397") { // 12 puestos
+            else if (Properties.Settings.Default.serial_code.StartsWith("397")) { // 12 puestos
                 lbl_cantidad_usuarios.Text = "Válido hasta 12 Turneros Clientes";
             }
-            else if (Properties.Settings.Default.serial_code.Substring(0, 3) == "127") { // 99 puestos 
+            else if (Properties.Settings.Default.serial_code.StartsWith("127")) { // 99 puestos 
                 lbl_cantidad_usuarios.Text = "Válido hasta 99 Turneros Clientes";
             }
             else

@@ -542,6 +542,11 @@ namespace WindowsFormsApplication1
 
 
                             if (XmlReader.Name == "groups_font") Turnero.Properties.Settings.Default.groups_font = XmlReader.ReadString();
+                            if (XmlReader.Name == "groups_g1_color") Turnero.Properties.Settings.Default.groups_g1_color = XmlReader.ReadString();
+                            if (XmlReader.Name == "groups_g2_color") Turnero.Properties.Settings.Default.groups_g2_color = XmlReader.ReadString();
+                            if (XmlReader.Name == "groups_g3_color") Turnero.Properties.Settings.Default.groups_g3_color = XmlReader.ReadString();
+                            if (XmlReader.Name == "groups_g4_color") Turnero.Properties.Settings.Default.groups_g4_color = XmlReader.ReadString();
+                            if (XmlReader.Name == "groups_g5_color") Turnero.Properties.Settings.Default.groups_g5_color = XmlReader.ReadString();
                             // History panel keys in the skin carry a groups_ prefix, while size
                             // keys such as h1_cab_size do not, so the file must use these exact
                             // names.

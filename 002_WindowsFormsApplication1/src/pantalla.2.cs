@@ -614,6 +614,9 @@ namespace WindowsFormsApplication1
             ShowWindow(hWnd, SW_HIDE);
             FormBorderStyle = FormBorderStyle.None;
             this.Location = new System.Drawing.Point(0, 0);
+            // Without a window manager (a virtual X display) the maximize below is ignored, so the
+            // form also takes the screen's size.
+            this.Size = Screen.PrimaryScreen.Bounds.Size;
             WindowState = FormWindowState.Maximized;
         }
 

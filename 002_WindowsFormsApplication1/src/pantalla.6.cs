@@ -604,6 +604,9 @@ namespace WindowsFormsApplication1
                 if(ruta_sonido != "")
                 {
                     System.Media.SoundPlayer player = new System.Media.SoundPlayer(ruta_sonido);
+                    // Mono reads the file in Play's own thread, where a missing file ends the
+                    // program; loaded here, the error reaches the log below.
+                    player.Load();
                     player.Play();
                 }
 
@@ -756,7 +759,7 @@ namespace WindowsFormsApplication1
                 try
                 {
                     
-                    var request = (HttpWebRequest)WebRequest.Create("http://203.0.113.10:8080/api/llamar");
+                    var request = (HttpWebRequest)WebRequest.Create(Turnero.Properties.Settings.Default.data_online_url);
 
                     request.Method = "POST";
 

@@ -834,10 +834,9 @@ namespace WindowsFormsApplication1
         private void lbl_minimize_Click(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Minimized;
-            if (FormWindowState.Minimized == this.WindowState)
-            {
-                Hide();
-            }
+            // Without a window manager (a virtual X display) the window never reports Minimized,
+            // so it hides whatever state it reports.
+            Hide();
         }
 
         private void notifyIconMin_DoubleClick(object sender, EventArgs e)

@@ -18,6 +18,13 @@ namespace AxWMPLib
     {
         private string url = "";
 
+        // Black with white text, as the player's own screen, whatever colours the form has.
+        public AxWindowsMediaPlayer()
+        {
+            BackColor = System.Drawing.Color.Black;
+            ForeColor = System.Drawing.Color.White;
+        }
+
         public AxHost.State OcxState { get; set; }
 
         public string uiMode { get; set; }

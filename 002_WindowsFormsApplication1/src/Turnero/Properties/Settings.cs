@@ -157,6 +157,19 @@ namespace Turnero.Properties {
             }
         }
 
+        // Where enviarDataTask posts each call; a run here points it at stubs/WebServices.
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10:8080/api/llamar")]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        public string data_online_url {
+            get {
+                return ((string)(this["data_online_url"]));
+            }
+            set {
+                this["data_online_url"] = value;
+            }
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
