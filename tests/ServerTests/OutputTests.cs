@@ -51,7 +51,6 @@ namespace ServerTests
         {
             Settings.Default.keys_nextback_activated = 1;
             // No blinking: its thread runs Application.DoEvents for 4 s, into the next test's display.
-            Settings.Default.principal_parpadeos = 0;
             Settings.Default.speech_activated = 1;
             Settings.Default.speech_name = 1;
             Settings.Default.speech_text1 = "Turno en ";
@@ -83,7 +82,6 @@ namespace ServerTests
                 w.Write("data".ToCharArray()); w.Write(800); w.Write(Enumerable.Repeat((byte)128, 800).ToArray());
             }
             Settings.Default.keys_nextback_activated = 1;
-            Settings.Default.principal_parpadeos = 0;
             Settings.Default.sonido_activo = true;
             Settings.Default.ruta_sonido = wav;
             int logged = Display.Log().Length;

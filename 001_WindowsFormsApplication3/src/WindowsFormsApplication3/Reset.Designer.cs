@@ -60,7 +60,7 @@ namespace WindowsFormsApplication3
         private void btn_reset_Click(object sender, EventArgs e)
         {
         }
-        static void Connect(string server, string message, int port)
+        internal static void Connect(string server, string message, int port)
         {
             try
             {

@@ -1,5 +1,4 @@
 using System;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication3
@@ -28,24 +27,6 @@ namespace WindowsFormsApplication3
                 btn_guardar.Text = Turnero.Resources.clienteEN.main_save;
                 btn_cancelar.Text = Turnero.Resources.clienteEN.main_cancel;
             }
-        }
-
-        static void Connect(string server, string message, int port)
-        {
-            try
-            {
-                TcpClient client = new TcpClient(server, port);
-                Byte[] data = System.Text.Encoding.ASCII.GetBytes(message);
-                NetworkStream stream = client.GetStream();
-                stream.Write(data, 0, data.Length);
-
-                data = new Byte[256];
-                Int32 bytes = stream.Read(data, 0, data.Length);
-
-                stream.Close();
-                client.Close();
-            }
-            catch (Exception) { }
         }
 
         //Como Reset: Type y los textos T1..T5 bajo DataWindow
@@ -78,7 +59,7 @@ namespace WindowsFormsApplication3
             dw_local.T4 = txt_marquee4.Text;
             dw_local.T5 = txt_marquee5.Text;
 
-            Connect(ip, GenerateXmlString(dw_local), Convert.ToInt32(puerto));
+            Reset.Connect(ip, GenerateXmlString(dw_local), Convert.ToInt32(puerto));
             this.Close();
         }
     }
