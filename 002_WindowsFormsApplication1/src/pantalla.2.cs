@@ -7,7 +7,6 @@ using System.IO;
 using System.Timers;
 using System.Reflection;
 using System.Speech.Synthesis;
-using System.Speech.Recognition;
 using System.Windows;
 using WMPLib;
 using System.Resources;

@@ -10,7 +10,6 @@ using System.Threading;
 using System.Text.RegularExpressions;
 using WMPLib;
 using System.Speech.Synthesis;
-using System.Speech.Synthesis.TtsEngine;
 using System.Timers;
 using System.Management;
 using System.Reflection;

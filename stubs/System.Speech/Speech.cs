@@ -137,15 +137,3 @@ namespace System.Speech.AudioFormat
         public EncodingFormat EncodingFormat { get; }
     }
 }
-
-// The server names these two namespaces in using directives and uses nothing from them; a namespace
-// is there for another assembly only while a type is in it.
-namespace System.Speech.Recognition
-{
-    internal class Namespace { }
-}
-
-namespace System.Speech.Synthesis.TtsEngine
-{
-    internal class Namespace { }
-}
