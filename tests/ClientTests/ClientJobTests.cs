@@ -103,7 +103,7 @@ namespace ClientTests
         public void Marquee_Sends530_ReplyOpensResetMarqee_SaveSends531()
         {
             form.ContextMenuStrip.Items[2].PerformClick();
-            Assert.Contains("<Type>530</Type>", Take());
+            Assert.Contains("<Type>530</Type><Client>1</Client>", Take());
 
             string[] shown = null;
             OnDialog<ResetMarqee>(d =>

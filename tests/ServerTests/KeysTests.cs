@@ -37,5 +37,17 @@ namespace ServerTests
                 Assert.True(d.Form.IsDisposed || !d.Form.Visible);
             }
         }
+
+        [Fact]
+        public void Back_below_zero_goes_to_the_highest_number_of_the_letter_before()
+        {
+            Settings.Default.keys_nextback_activated = 1;
+            Settings.Default.puesto_1_letra = "B";
+            using (Display d = new Display())
+            {
+                d.Key(Settings.Default.keys_g1_back);
+                Assert.Equal(new[] { "A", "99" }, new[] { d.Get<string>("G1_letter"), d.Control("lbl_principal_numero").Text });
+            }
+        }
     }
 }
