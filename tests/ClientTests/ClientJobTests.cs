@@ -88,6 +88,18 @@ namespace ClientTests
         }
 
         [Fact]
+        public void SettingsSave_KeepsTheGroupInUse_SendsNo520()
+        {
+            Reply("500", "G2", "", "", "0", "1", "1", "1", "1");
+            Pump(() => Status("st_server") == "Server: Active");
+            while (received.TryTake(out _)) { }
+            OnDialog<Configuracion>(d => Find<Button>(d, "btn_guardar").PerformClick());
+            form.ContextMenuStrip.Items[0].PerformClick();
+            Find<Button>(form, "btn_conectar").PerformClick();
+            Assert.Contains("<Type>100</Type><Client>1</Client><Group>G2</Group>", Take());
+        }
+
+        [Fact]
         public void ResetDialog_Sends510()
         {
             OnDialog<Reset>(d =>
@@ -118,7 +130,7 @@ namespace ClientTests
         }
 
         [Fact]
-        public void SettingsDialog_SavesAndWindowTakesNewValues()
+        public void SettingsDialog_SavesAndWindowTakesNewValues_ButNoPortWithALetter()
         {
             OnDialog<Configuracion>(d =>
             {
@@ -129,6 +141,7 @@ namespace ClientTests
                 Find<NumericUpDown>(d, "num_result_y").Value = 20;
                 Find<NumericUpDown>(d, "num_window_a").Value = 500;
                 Find<NumericUpDown>(d, "num_window_b").Value = 340;
+                Find<NumericUpDown>(d, "num_puerto_local").Text = "19l9";
                 Find<Button>(d, "btn_guardar").PerformClick();
             });
             form.ContextMenuStrip.Items[0].PerformClick();
@@ -139,8 +152,10 @@ namespace ClientTests
             Assert.Equal(40.25f, lbl.Font.Size);
             Assert.Equal(Color.Red, lbl.ForeColor);
             Assert.Equal(new Size(500, 340), form.MaximumSize);
+            Assert.Equal(new Size(500, 340), form.ClientSize);
             Settings.Default.Reload();
             Assert.Equal("7", Settings.Default.puesto);
+            Assert.Equal("5000", Settings.Default.puerto_local);
         }
 
         // The server's side: one request per connection, recorded and echoed.

@@ -131,13 +131,14 @@ namespace ServerTests
             Desk one = Start("1", "5000");
             Display.OnDialog<Reset>(r =>
             {
-                Find<NumericUpDown>(r, "txt_counter_number").Value = 41;
-                Find<ComboBox>(r, "cbox_counter_letter").Text = "B";
+                Find<NumericUpDown>(r, "txt_counter_number").Value = 10;
+                Find<ComboBox>(r, "cbox_counter_letter").Text = "Ñ";
                 Find<Button>(r, "btn_guardar").PerformClick();
             });
             one.ContextMenuStrip.Items[1].PerformClick();
-            Display.Pump(5000, () => display.Get<int>("G1_contador") == 41);
-            Assert.Equal("B42", Press(one, "btn_conectar"));
+            Display.Pump(5000, () => display.Get<int>("G1_contador") == 10);
+            Assert.Equal("Ñ11", Press(one, "btn_conectar"));
+            Assert.Equal("Ñ", Web("Main_Letter"));
         }
 
         [Fact]
@@ -158,14 +159,14 @@ namespace ServerTests
             Display.OnDialog<ResetMarqee>(m =>
             {
                 shown = Find<TextBox>(m, "txt_marquee1").Text;
-                Find<TextBox>(m, "txt_marquee3").Text = "Turnos por la tarde";
+                Find<TextBox>(m, "txt_marquee3").Text = "Atención por la mañana";
                 Find<Button>(m, "btn_guardar").PerformClick();
             });
             one.ContextMenuStrip.Items[2].PerformClick();
-            Display.Pump(5000, () => Settings.Default.marquee_text3 == "Turnos por la tarde");
+            Display.Pump(5000, () => Settings.Default.marquee_text3 == "Atención por la mañana");
             Assert.Equal(Settings.Default.marquee_text1, shown);
-            Assert.Equal("Turnos por la tarde", Settings.Default.marquee_text3);
-            Assert.Contains("Turnos por la tarde", display.Control("lbl_marquee").Text);
+            Assert.Equal("Atención por la mañana", Settings.Default.marquee_text3);
+            Assert.Contains("Atención por la mañana", display.Control("lbl_marquee").Text);
         }
     }
 }

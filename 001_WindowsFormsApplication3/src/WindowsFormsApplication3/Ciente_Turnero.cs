@@ -78,8 +78,8 @@ namespace WindowsFormsApplication3
         public void leerConfiguracion()
         {
             //Tamaño Ventana
-            ClientSize = new Size(Turnero.Properties.Settings.Default.window_a, Turnero.Properties.Settings.Default.window_b);
             this.MaximumSize = new Size(Turnero.Properties.Settings.Default.window_a, Turnero.Properties.Settings.Default.window_b);
+            ClientSize = new Size(Turnero.Properties.Settings.Default.window_a, Turnero.Properties.Settings.Default.window_b);
 
             //Conexion con Server
             this.ip_destino = Turnero.Properties.Settings.Default.ip_destino;
@@ -369,7 +369,7 @@ namespace WindowsFormsApplication3
             {
                 TcpClient client = new TcpClient(server, port);
 
-                byte[] data = Encoding.ASCII.GetBytes(message);
+                byte[] data = Encoding.UTF8.GetBytes(message);
                 NetworkStream stream = client.GetStream();
 
                 stream.Write(data, 0, data.Length);
@@ -533,6 +533,7 @@ namespace WindowsFormsApplication3
 
         private void cbox_tipo_llamado_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Turnero.Properties.Settings.Default.last_group = cbox_tipo_llamado.Text;
             if (!initializing)
             {
                 DataWindow dw_temp = new DataWindow();

@@ -32,9 +32,9 @@ namespace WindowsFormsApplication3
             this.txt_puesto = new System.Windows.Forms.TextBox();
             this.lbl_ip_destino = new System.Windows.Forms.Label();
             this.txt_ip_destino = new System.Windows.Forms.TextBox();
-            this.txt_puerto_destino = new System.Windows.Forms.TextBox();
+            this.num_puerto_destino = new System.Windows.Forms.NumericUpDown();
             this.lbl_puerto_local = new System.Windows.Forms.Label();
-            this.txt_puerto_local = new System.Windows.Forms.TextBox();
+            this.num_puerto_local = new System.Windows.Forms.NumericUpDown();
             this.cbox_idioma = new System.Windows.Forms.ComboBox();
             this.gbox_resultado = new System.Windows.Forms.GroupBox();
             this.lbl_result_font = new System.Windows.Forms.Label();
@@ -54,6 +54,8 @@ namespace WindowsFormsApplication3
             this.btn_cancelar = new System.Windows.Forms.Button();
             this.gbox_resultado.SuspendLayout();
             this.gbox_ventana.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.num_puerto_destino)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_puerto_local)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_result_size)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_result_x)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_result_y)).BeginInit();
@@ -91,12 +93,22 @@ namespace WindowsFormsApplication3
             this.txt_ip_destino.Size = new System.Drawing.Size(100, 20);
             this.txt_ip_destino.TabIndex = 3;
             // 
-            // txt_puerto_destino
+            // num_puerto_destino
             // 
-            this.txt_puerto_destino.Location = new System.Drawing.Point(296, 38);
-            this.txt_puerto_destino.Name = "txt_puerto_destino";
-            this.txt_puerto_destino.Size = new System.Drawing.Size(50, 20);
-            this.txt_puerto_destino.TabIndex = 4;
+            this.num_puerto_destino.Location = new System.Drawing.Point(296, 38);
+            this.num_puerto_destino.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.num_puerto_destino.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.num_puerto_destino.Name = "num_puerto_destino";
+            this.num_puerto_destino.Size = new System.Drawing.Size(50, 20);
+            this.num_puerto_destino.TabIndex = 4;
             // 
             // lbl_puerto_local
             // 
@@ -106,12 +118,22 @@ namespace WindowsFormsApplication3
             this.lbl_puerto_local.TabIndex = 5;
             this.lbl_puerto_local.Text = "Puerto local:";
             // 
-            // txt_puerto_local
+            // num_puerto_local
             // 
-            this.txt_puerto_local.Location = new System.Drawing.Point(190, 64);
-            this.txt_puerto_local.Name = "txt_puerto_local";
-            this.txt_puerto_local.Size = new System.Drawing.Size(60, 20);
-            this.txt_puerto_local.TabIndex = 6;
+            this.num_puerto_local.Location = new System.Drawing.Point(190, 64);
+            this.num_puerto_local.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.num_puerto_local.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.num_puerto_local.Name = "num_puerto_local";
+            this.num_puerto_local.Size = new System.Drawing.Size(60, 20);
+            this.num_puerto_local.TabIndex = 6;
             // 
             // cbox_idioma
             // 
@@ -315,9 +337,9 @@ namespace WindowsFormsApplication3
             this.Controls.Add(this.txt_puesto);
             this.Controls.Add(this.lbl_ip_destino);
             this.Controls.Add(this.txt_ip_destino);
-            this.Controls.Add(this.txt_puerto_destino);
+            this.Controls.Add(this.num_puerto_destino);
             this.Controls.Add(this.lbl_puerto_local);
-            this.Controls.Add(this.txt_puerto_local);
+            this.Controls.Add(this.num_puerto_local);
             this.Controls.Add(this.cbox_idioma);
             this.Controls.Add(this.gbox_resultado);
             this.Controls.Add(this.gbox_ventana);
@@ -333,6 +355,8 @@ namespace WindowsFormsApplication3
             this.gbox_resultado.PerformLayout();
             this.gbox_ventana.ResumeLayout(false);
             this.gbox_ventana.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.num_puerto_destino)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_puerto_local)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_result_size)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_result_x)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_result_y)).EndInit();
@@ -348,9 +372,9 @@ namespace WindowsFormsApplication3
         private System.Windows.Forms.TextBox txt_puesto;
         private System.Windows.Forms.Label lbl_ip_destino;
         private System.Windows.Forms.TextBox txt_ip_destino;
-        private System.Windows.Forms.TextBox txt_puerto_destino;
+        private System.Windows.Forms.NumericUpDown num_puerto_destino;
         private System.Windows.Forms.Label lbl_puerto_local;
-        private System.Windows.Forms.TextBox txt_puerto_local;
+        private System.Windows.Forms.NumericUpDown num_puerto_local;
         private System.Windows.Forms.ComboBox cbox_idioma;
         private System.Windows.Forms.GroupBox gbox_resultado;
         private System.Windows.Forms.Label lbl_result_font;

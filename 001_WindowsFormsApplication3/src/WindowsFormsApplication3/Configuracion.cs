@@ -37,8 +37,8 @@ namespace WindowsFormsApplication3
             //Conexion con Server
             txt_puesto.Text = Turnero.Properties.Settings.Default.puesto;
             txt_ip_destino.Text = Turnero.Properties.Settings.Default.ip_destino;
-            txt_puerto_destino.Text = Turnero.Properties.Settings.Default.puerto_destino;
-            txt_puerto_local.Text = Turnero.Properties.Settings.Default.puerto_local;
+            num_puerto_destino.Value = Convert.ToDecimal(Turnero.Properties.Settings.Default.puerto_destino);
+            num_puerto_local.Value = Convert.ToDecimal(Turnero.Properties.Settings.Default.puerto_local);
             cbox_idioma.SelectedIndex = Turnero.Properties.Settings.Default.idioma;
 
             //Numero
@@ -57,8 +57,8 @@ namespace WindowsFormsApplication3
         {
             Turnero.Properties.Settings.Default.puesto = txt_puesto.Text;
             Turnero.Properties.Settings.Default.ip_destino = txt_ip_destino.Text;
-            Turnero.Properties.Settings.Default.puerto_destino = txt_puerto_destino.Text;
-            Turnero.Properties.Settings.Default.puerto_local = txt_puerto_local.Text;
+            Turnero.Properties.Settings.Default.puerto_destino = num_puerto_destino.Value.ToString();
+            Turnero.Properties.Settings.Default.puerto_local = num_puerto_local.Value.ToString();
             Turnero.Properties.Settings.Default.idioma = cbox_idioma.SelectedIndex;
 
             Turnero.Properties.Settings.Default.result_font = txt_result_font.Text;

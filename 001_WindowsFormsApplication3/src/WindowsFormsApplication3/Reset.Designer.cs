@@ -67,7 +67,7 @@ namespace WindowsFormsApplication3
                 
                 TcpClient client = new TcpClient(server, port);
                 
-                Byte[] data = System.Text.Encoding.ASCII.GetBytes(message);
+                Byte[] data = System.Text.Encoding.UTF8.GetBytes(message);
                 
                 NetworkStream stream = client.GetStream();
 
