@@ -195,6 +195,9 @@ namespace WindowsFormsApplication1
             // unsorted. CurrentRow is null when the grid has no rows. validarbotones disables this
             // button whenever the list is empty.
             listaPuestos.RemoveAt(dgv_ordenadores.CurrentRow.Index);
+            // A plain list tells the grid's CurrencyManager nothing: Refresh brings its position
+            // back inside the shorter list, or the rebinding below fails after the last row goes.
+            ((CurrencyManager)dgv_ordenadores.BindingContext[listaPuestos]).Refresh();
 
             dgv_ordenadores.DataSource = listaPuestos_null;
             dgv_ordenadores.DataSource = listaPuestos;

@@ -129,33 +129,71 @@ namespace ServerTests
         }
 
         [Fact]
-        public void Clients_tab_adds_and_removes_desks_and_the_next_start_serves_the_saved_list()
+        public void Clients_tab_adds_and_removes_desks_the_last_and_only_one_included_and_the_next_start_serves_the_saved_list()
         {
             Display.WriteDesks("1,127.0.0.1,5001,G1", "2,127.0.0.1,5002,G2");
             var rows = new List<int>();
+            void Remove(Configuracion c, int row)
+            {
+                DataGridView grid = Ctl<DataGridView>(c, "dgv_ordenadores");
+                grid.CurrentCell = grid.Rows[row].Cells[0];
+                Ctl<Button>(c, "btn_ordenador_eliminar").PerformClick();
+                rows.Add(grid.Rows.Count);
+            }
             using (Display d = new Display())
                 F1(d, c =>
                 {
-                    DataGridView grid = Ctl<DataGridView>(c, "dgv_ordenadores");
-                    rows.Add(grid.Rows.Count);
-                    Type(c, "cbox_ordenador_num", "003");
-                    Type(c, "txt_ordenador_ip", "127.0.0.1");
-                    Type(c, "cbox_ordenador_puerto", "5003");
-                    Type(c, "cbox_ordenador_tipo", "G3");
-                    Ctl<Button>(c, "btn_ordenador_agregar").PerformClick();
-                    rows.Add(grid.Rows.Count);
-                    grid.CurrentCell = grid.Rows[0].Cells[0];
-                    Ctl<Button>(c, "btn_ordenador_eliminar").PerformClick();
-                    rows.Add(grid.Rows.Count);
+                    rows.Add(Ctl<DataGridView>(c, "dgv_ordenadores").Rows.Count);
+                    foreach (string desk in new[] { "003", "004" })
+                    {
+                        Type(c, "cbox_ordenador_num", desk);
+                        Type(c, "txt_ordenador_ip", "127.0.0.1");
+                        Type(c, "cbox_ordenador_puerto", "5003");
+                        Type(c, "cbox_ordenador_tipo", "G3");
+                        Ctl<Button>(c, "btn_ordenador_agregar").PerformClick();
+                    }
+                    rows.Add(Ctl<DataGridView>(c, "dgv_ordenadores").Rows.Count);
+                    Remove(c, 0);
+                    Remove(c, 2);
                     Save(c);
                 });
-            Assert.Equal(new[] { 2, 3, 2 }, rows);
+            Assert.Equal(new[] { 2, 4, 3, 2 }, rows);
             using (Display d = new Display())
             {
                 List<Puesto> desks = d.Get<List<Puesto>>("listaPuestos");
                 Assert.Equal(new[] { "2", "003" }, desks.Select(p => p.numero));
                 Assert.Equal(new object[] { "127.0.0.1", 5003, "G3" }, new object[] { desks[1].ip, desks[1].puerto, desks[1].tipo });
+                F1(d, c =>
+                {
+                    Remove(c, 1);
+                    Remove(c, 0);
+                    Save(c);
+                });
+                Assert.True(d.Form.Visible);
             }
+            Assert.Equal(new[] { 2, 4, 3, 2, 1, 0 }, rows);
+            Assert.DoesNotContain("<Puesto>", File.ReadAllText(Path.Combine(Display.Folder, "direcciones_puestos.xml")));
+        }
+
+        [Fact]
+        public void Save_with_both_kinds_of_keys_on_keeps_the_default_fonts_and_keys_and_no_key_does_two_things()
+        {
+            System.Configuration.SettingsProperty[] kept = Settings.Default.Properties.Cast<System.Configuration.SettingsProperty>()
+                .Where(p => p.PropertyType == typeof(Keys) || p.Name.EndsWith("font") || p.Name.EndsWith("fuente")).OrderBy(p => p.Name).ToArray();
+            Func<string[]> values = () => kept.Select(p => p.Name + "=" + Settings.Default[p.Name]).ToArray();
+            string[] before = values();
+            using (Display d = new Display())
+                F1(d, c =>
+                {
+                    Type(c, "txt_marquee1", "Hola");
+                    Type(c, "chk_keys_nextback", "True");
+                    Type(c, "chk_keys_printer", "True");
+                    Save(c);
+                });
+            Settings.Default.Reload();
+            Assert.Equal(before, values());
+            var keys = kept.Where(p => p.PropertyType == typeof(Keys)).Select(p => (Keys)Settings.Default[p.Name]).Concat(new[] { Keys.F1, Keys.F2, Keys.F3, Keys.Escape }).ToList();
+            Assert.Equal(keys.Count, keys.Distinct().Count());
         }
 
         [Fact]

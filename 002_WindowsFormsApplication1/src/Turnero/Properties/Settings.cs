@@ -98,7 +98,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string clock_font {
             get {
@@ -243,7 +243,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string groups_font {
             get {
@@ -1671,7 +1671,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("B")]
+        [global::System.Configuration.DefaultSettingValueAttribute("D")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Windows.Forms.Keys keys_g11_print {
             get {
@@ -1707,7 +1707,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("C")]
+        [global::System.Configuration.DefaultSettingValueAttribute("P")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Windows.Forms.Keys keys_g12_print {
             get {
@@ -1719,7 +1719,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("D")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Back")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Windows.Forms.Keys keys_g1_back {
             get {
@@ -1743,7 +1743,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("P")]
+        [global::System.Configuration.DefaultSettingValueAttribute("U")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Windows.Forms.Keys keys_g1_print {
             get {
@@ -2079,7 +2079,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string marquee_font {
             get {
@@ -2295,7 +2295,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string numero_fuente {
             get {
@@ -2355,7 +2355,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string pie_fuente {
             get {
@@ -2379,7 +2379,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string principal_letra_fuente {
             get {
@@ -2439,7 +2439,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string principal_n_operador_fuente {
             get {
@@ -2499,7 +2499,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string principal_numero_fuente {
             get {
@@ -2571,7 +2571,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string principal_t_operador_fuente {
             get {
@@ -3783,7 +3783,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string tiempo_temp_fuente {
             get {
@@ -3831,7 +3831,7 @@ namespace Turnero.Properties {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DejaVu Sans")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string titulo_fuente {
             get {
