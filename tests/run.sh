@@ -22,7 +22,7 @@ for t in ClientTests ServerTests; do
   dll="$root/tests/$t/bin/Debug/net48/$t.dll"
   # Each run gets its own HOME, so the programs' saved settings never touch the user's.
   mkdir -p "$out/home-$t"
-  if [ -n "${DISPLAY:-}" ]; then run=(); else run=(xvfb-run -a -n $((RANDOM % 400 + 100)) -s "-screen 0 1280x1024x24"); fi
+  if [ -n "${DISPLAY:-}" ]; then run=(); else run=(xvfb-run -a -n $((RANDOM % 400 + 100)) -s "-screen 0 1280x1024x24 -noreset"); fi
   (cd / && HOME="$out/home-$t" MONO_IOMAP=all http_proxy=http://127.0.0.1:8090/ no_proxy=127.0.0.1,localhost timeout 1500 "${run[@]}" mono "$runner" "$dll" -xml "$out/$t.xml" -parallel none -noshadow) || status=1
   if [ -f "$out/$t.xml" ]; then
     p=$(grep -o '<assembly [^>]*' "$out/$t.xml" | grep -o ' passed="[0-9]*"' | grep -o '[0-9]*')

@@ -54,9 +54,20 @@ namespace ServerTests
             Desk d = new Desk();
             d.Show();
             desks.Add(d);
-            // Both forms share this thread: the next request may go only once the display's answer is in.
-            Display.Pump(5000, () => Find<StatusStrip>(d, "statusStrip1").Items["st_server"].Text.Contains("tiv"));
+            string group = Find<ComboBox>(d, "cbox_tipo_llamado").Text;
+            // Both forms share this thread: the next request may go only once the display's answer is
+            // in and, where that answer changed the desk's group, once the display has taken the 520
+            // the desk sent about it (its listener waits for this thread until then).
+            Display.Pump(5000, () => Find<StatusStrip>(d, "statusStrip1").Items["st_server"].Text.Contains("tiv")
+                && (Find<ComboBox>(d, "cbox_tipo_llamado").Text == group || Last(520, puesto)));
             return d;
+        }
+
+        /// <summary>Whether the last message the display handled is of this type from this desk.</summary>
+        bool Last(int type, string puesto)
+        {
+            DataWindow last = display.Get<DataWindow>("dwFromClient");
+            return last != null && last.Type == type && last.Client == puesto;
         }
 
         static string Shown(Desk d) => Find<Label>(d, "lbl_actual").Text;
