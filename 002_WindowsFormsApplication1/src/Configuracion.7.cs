@@ -260,6 +260,7 @@ namespace WindowsFormsApplication1
              // KeyDown fires for every key, so keys like Tab or Enter also overwrite the text
              // rather than moving focus.
              cbox_key_next_g1.Text = e.KeyData.ToString();
+             e.SuppressKeyPress = true;
 
         
            
@@ -270,12 +271,14 @@ namespace WindowsFormsApplication1
              // Only group 1 has capture handlers for next, back and print. The boxes for other
              // groups keep whatever the combo itself accepts.
              cbox_key_back_g1.Text = e.KeyData.ToString();
+             e.SuppressKeyPress = true;
              
         }
 
         private void cbox_key_print_g1_KeyDown(object sender, KeyEventArgs e)
         {
             cbox_key_print_g1.Text = e.KeyData.ToString();
+            e.SuppressKeyPress = true;
         }
 
         private void cbox_tiempo_temp_color_SelectedIndexChanged(object sender, EventArgs e)

@@ -83,6 +83,27 @@ namespace ServerTests
             return c.Controls.Cast<Control>().SelectMany(x => x is Button ? new[] { (Button)x } : Buttons(x));
         }
 
+        /// <summary>
+        /// A key typed into a control as SendKeys types it: Mono's X11 driver turns it into the key
+        /// events a keyboard gives. Sent to the control itself, as no window manager makes a form active.
+        /// </summary>
+        static void Press(Control c, char key)
+        {
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.MSG");
+            FieldInfo message = msg.GetField("message", BindingFlags.Instance | BindingFlags.NonPublic);
+            var keys = new System.Collections.Queue();
+            foreach (int m in new[] { 0x100, 0x101 })
+            {
+                object k = Activator.CreateInstance(msg);
+                message.SetValue(k, Enum.ToObject(message.FieldType, m));
+                msg.GetField("wParam", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(k, (IntPtr)key);
+                keys.Enqueue(k);
+            }
+            c.Focus();
+            typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendInput", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, new object[] { c.Handle, keys });
+            Display.Pump(100);
+        }
+
         /// <summary>Save, with its notice answered.</summary>
         static void Save(Configuracion c)
         {
@@ -287,6 +308,29 @@ namespace ServerTests
             Assert.Equal(rows.Select(r => r[0] + "=" + r[2]), shown);
             Settings.Default.Reload();
             Assert.Equal(rows.Select(r => r[0] + "=" + r[3]), rows.Select(r => r[0] + "=" + Settings.Default[r[0]]));
+        }
+
+        [Fact]
+        public void A_letter_pressed_in_a_group_1_key_box_shows_as_its_key_and_Save_stores_it()
+        {
+            Settings.Default.keys_nextback_activated = 1;
+            Settings.Default.keys_printer_activated = 1;
+            string[] shown = null;
+            using (Display d = new Display())
+            {
+                F1(d, c =>
+                {
+                    string[] boxes = { "cbox_key_next_g1", "cbox_key_back_g1", "cbox_key_print_g1" };
+                    for (int i = 0; i < 3; i++)
+                        Press(Ctl<ComboBox>(c, boxes[i]), "QWE"[i]);
+                    shown = boxes.Select(b => Ctl<ComboBox>(c, b).Text).ToArray();
+                    Save(c);
+                });
+                Assert.False(d.Form.IsDisposed);
+            }
+            Assert.Equal(new[] { "Q", "W", "E" }, shown);
+            Settings.Default.Reload();
+            Assert.Equal(new[] { Keys.Q, Keys.W, Keys.E }, new[] { Settings.Default.keys_g1_next, Settings.Default.keys_g1_back, Settings.Default.keys_g1_print });
         }
 
         [Fact]
