@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -100,7 +101,7 @@ namespace ClientTests
         }
 
         [Fact]
-        public void ResetDialog_Sends510()
+        public void ResetDialog_Sends510_AndSaysSoWhenTheServerIsDown()
         {
             OnDialog<Reset>(d =>
             {
@@ -109,6 +110,20 @@ namespace ClientTests
             });
             form.ContextMenuStrip.Items[1].PerformClick();
             Assert.Contains("<Type>510</Type><Group>G1</Group><Letter>A</Letter><Number>7</Number>", Take());
+
+            peer.Stop();
+            string said = null;
+            OnDialog<Reset>(d =>
+            {
+                OnDialog<Form>(box =>
+                {
+                    said = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    box.Close();
+                }, "MessageBoxForm");
+                Find<Button>(d, "btn_guardar").PerformClick();
+            });
+            form.ContextMenuStrip.Items[1].PerformClick();
+            Assert.Equal("No hay conexion con el Servidor, favor verifique el servidor", said);
         }
 
         [Fact]
@@ -127,6 +142,28 @@ namespace ClientTests
             Reply("530", "", "", "", "m1", "m2", "m3", "m4", "m5");
             Assert.Contains("<Type>531</Type><T1>m1</T1><T2>m2</T2><T3>m3</T3><T4>m4</T4><T5>new</T5>", Take());
             Assert.Equal(new[] { "m1", "m2", "m3", "m4", "m5" }, shown);
+        }
+
+        [Fact]
+        public void Listener_OutlivesABadNumber_TakesAReplyOver256BytesWhole_AndKeepsNoStaleBytes()
+        {
+            Reply("500", "G2", "", "", "x");
+            Pump(() => Settings.Default.grupo == "G2");
+            string marquee = new string('m', 60);
+            string shown = null;
+            OnDialog<ResetMarqee>(d =>
+            {
+                shown = Find<TextBox>(d, "txt_marquee5").Text;
+                d.Close();
+            });
+            Reply("530", "", "", "", marquee, marquee, marquee, marquee, marquee);
+            Pump(() => shown != null);
+            Assert.Equal(marquee, shown);
+
+            string last = Reply("200", "G1", "B", "007");
+            Pump(() => Find<Label>(form, "lbl_actual").Text == "B007");
+            string file = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Ciente_Turnero).Assembly.Location), "DataFromServer.xml");
+            Assert.Equal(last, System.IO.File.ReadAllText(file));
         }
 
         [Fact]
@@ -179,7 +216,7 @@ namespace ClientTests
         }
 
         // A reply as the server's GenerateXmlString writes it, sent to the client's listener port.
-        static void Reply(string type, string group, string letter, string number, params string[] t)
+        static string Reply(string type, string group, string letter, string number, params string[] t)
         {
             t = t.Concat(Enumerable.Repeat("", 5 - t.Length)).ToArray();
             string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><DataWindow><data id=\"01\"><Type>" + type + "</Type><Client></Client>"
@@ -191,6 +228,7 @@ namespace ClientTests
                 c.GetStream().Write(data, 0, data.Length);
                 c.GetStream().Read(new byte[256], 0, 256);
             }
+            return xml;
         }
 
         string Take()
@@ -212,12 +250,12 @@ namespace ClientTests
         }
 
         // Modal dialogs block the caller: a timer in their message loop finds the open one and drives it.
-        static void OnDialog<T>(Action<T> act) where T : Form
+        static void OnDialog<T>(Action<T> act, string type = null) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var d = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var d = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !(f is Ciente_Turnero) && (type == null || f.GetType().Name == type));
                 if (d == null) return;
                 timer.Stop();
                 act(d);

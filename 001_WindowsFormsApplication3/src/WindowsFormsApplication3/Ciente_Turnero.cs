@@ -137,20 +137,31 @@ namespace WindowsFormsApplication3
                     data = null;
 
                     NetworkStream stream = client.GetStream();
+                    MemoryStream received = new MemoryStream();
 
                     int i;
-                    while ((i = stream.Read(bytes, 0, bytes.Length)) != 0)
+                    try
                     {
-                        data = System.Text.Encoding.ASCII.GetString(bytes, 0, i);
-                        GenerateXmlFromClient(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\DataFromServer.xml", bytes);
+                        while ((i = stream.Read(bytes, 0, bytes.Length)) != 0)
+                        {
+                            data = System.Text.Encoding.ASCII.GetString(bytes, 0, i);
+                            received.Write(bytes, 0, i);
+                            GenerateXmlFromClient(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\DataFromServer.xml", received.ToArray());
 
-                        data = data.ToUpper();
-                        byte[] msg = System.Text.Encoding.ASCII.GetBytes(data);
-                        stream.Write(msg, 0, msg.Length);
-                        numero = data;
+                            data = data.ToUpper();
+                            byte[] msg = System.Text.Encoding.ASCII.GetBytes(data);
+                            stream.Write(msg, 0, msg.Length);
+                            numero = data;
 
+                        }
                     }
-                    msg1();
+                    // A connection that breaks ends itself, not the listener.
+                    catch (IOException) { }
+                    stream.Close();
+                    client.Close();
+                    // A bad message is dropped; the listener goes on with the next one.
+                    try { if (received.Length > 0) msg1(); }
+                    catch (Exception) { }
                 }
             }
             catch (SocketException ) { }
@@ -165,9 +176,9 @@ namespace WindowsFormsApplication3
             XmlTextReader tr = new XmlTextReader(sr);
             tr.XmlResolver = null;
 
-            tr.MoveToContent();
             try
             {
+                tr.MoveToContent();
                 while (tr.Read())
                 {
                     if (tr.Name == "Type") dwFromClient.Type = Convert.ToInt32(tr.ReadString());
@@ -187,6 +198,7 @@ namespace WindowsFormsApplication3
             catch
             {
                 sr.Close();
+                throw;
             }
         }
 
@@ -365,9 +377,10 @@ namespace WindowsFormsApplication3
 
         private static void Connect(String server, String message, Int32 port)
         {
+            TcpClient client = null;
             try
             {
-                TcpClient client = new TcpClient(server, port);
+                client = new TcpClient(server, port);
 
                 byte[] data = Encoding.UTF8.GetBytes(message);
                 NetworkStream stream = client.GetStream();
@@ -386,11 +399,12 @@ namespace WindowsFormsApplication3
                 
             }
             catch (ArgumentNullException ) { }
-            catch (SocketException)
+            catch (Exception ex) when (ex is SocketException || ex is IOException)
             {
                 DialogResult result = MessageBox.Show("No hay conexion con el Servidor, favor verifique el servidor", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ){ }
+            finally { if (client != null) client.Close(); }
 
         }
 

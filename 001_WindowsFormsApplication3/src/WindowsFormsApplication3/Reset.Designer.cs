@@ -62,10 +62,11 @@ namespace WindowsFormsApplication3
         }
         internal static void Connect(string server, string message, int port)
         {
+            TcpClient client = null;
             try
             {
                 
-                TcpClient client = new TcpClient(server, port);
+                client = new TcpClient(server, port);
                 
                 Byte[] data = System.Text.Encoding.UTF8.GetBytes(message);
                 
@@ -91,14 +92,15 @@ namespace WindowsFormsApplication3
             {
                 
             }
-            catch (System.Net.Sockets.SocketException)
+            catch (Exception ex) when (ex is System.Net.Sockets.SocketException || ex is System.IO.IOException)
             {
-                
+                MessageBox.Show("No hay conexion con el Servidor, favor verifique el servidor", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception)
             {
                 
             }
+            finally { if (client != null) client.Close(); }
         }
        
         public string GenerateXmlString(DataWindow dw_local)
