@@ -22,8 +22,9 @@ namespace WindowsFormsApplication1
                 // with the Portuguese array below so a selected index keeps its meaning after a
                 // language switch.
                 var items = new string[] { "Cab Number", "Cab Type", "Number", "Letter" };
-                // The combo is emptied of any directly added items before the array is bound as
-                // its new DataSource.
+                // The combo is unbound from an earlier DataSource and emptied of any directly
+                // added items before the array is bound as its new DataSource.
+                cbox_principal.DataSource = null;
                 cbox_principal.Items.Clear();
                 cbox_principal.DataSource = items;
                 lbl_back.Text = "Back";
@@ -210,6 +211,7 @@ namespace WindowsFormsApplication1
                 // The options must stay in the same order as the English array, so the same index
                 // means the same choice in either language. Only the display words differ.
                 var items = new string[] { "Numero box", "Tipo box", "Numero", "Letra" };
+                cbox_principal.DataSource = null;
                 cbox_principal.Items.Clear();
                 cbox_principal.DataSource = items;
                 // This text is set as a literal here, while the English branch sets it last.

@@ -224,11 +224,9 @@ namespace WindowsFormsApplication1
             Settings.Default.marquee_text4 = this.txt_marquee4.Text;
             Settings.Default.marquee_text5 = this.txt_marquee5.Text;
             Settings.Default.marquee_url = this.txt_marquee_url.Text;
-            // marquee_x gets the display_x value as it stands right now, which is the one loaded
-            // or saved earlier. display_x is only overwritten from num_display_x further down. If
-            // you move this line below that assignment, the marquee starts taking the width
-            // entered in this same save.
-            Settings.Default.marquee_x = Settings.Default.display_x;
+            // marquee_x takes the display width entered in this same save, which display_x gets
+            // further down.
+            Settings.Default.marquee_x = Convert.ToInt32(num_display_x.Value);
             Settings.Default.marquee_y = Convert.ToInt16(this.num_marquee_y.Value);
             // The trackbar Value is an int, so Convert.ToInt16 only throws when the bar's range
             // allows values beyond the Int16 limits.
@@ -457,8 +455,6 @@ namespace WindowsFormsApplication1
             Settings.Default.h5_number_size = this.h5_number_size;
 
             Settings.Default.nombre_puesto_llamar = this.txt_atiende_en.Text;
-            // From here on, display_x holds the new value, but marquee_x above has already copied
-            // the old one.
             Settings.Default.display_x = Convert.ToInt32(num_display_x.Value);
             Settings.Default.display_y = Convert.ToInt32(num_display_y.Value);
             Settings.Default.pantalla_color_fondo = this.pantalla_color_fondo;
@@ -504,13 +500,9 @@ namespace WindowsFormsApplication1
             // Both video playback values come from form fields rather than from controls.
             Settings.Default.reproducir_video_segundos = this.reproducir_video_segundos;
             Settings.Default.reproducir_video_ruta = this.reproducir_video_ruta;
-            // Convert.ToInt32(string) throws FormatException on empty or non-numeric text and
-            // OverflowException beyond the Int32 range. If it throws, neither Save() nor
-            // generarXml() runs. The earlier assignments then stay only in the in-memory
-            // Settings.Default, and anything that later calls Save() still writes them to disk.
-            // The field puerto_local is assigned before Settings, so it also stays unchanged on
-            // failure.
-            this.puerto_local = System.Convert.ToInt32(this.txt_puerto_local.Text);
+            // Empty or non-numeric text keeps the port that was saved before.
+            int puerto;
+            if (int.TryParse(this.txt_puerto_local.Text, out puerto)) this.puerto_local = puerto;
             Settings.Default.puerto_local = this.puerto_local;
             Settings.Default.mostrar = this.mostrar;
             Settings.Default.idioma = this.idioma;

@@ -34,10 +34,11 @@ namespace WindowsFormsApplication1
                 texto_titulo = "Atention";
                 texto_mensaje = "If you change the skin, all data will be lost ¿Continue?";
             }        
-            // The dialog offers only OK, so saving always follows whatever the user does with it.
+            // Cancel leaves the dialog open and saves nothing.
             DialogResult result = System.Windows.Forms.MessageBox.Show(this, texto_mensaje, texto_titulo,
-                                                                   System.Windows.Forms.MessageBoxButtons.OK,
+                                                                   System.Windows.Forms.MessageBoxButtons.OKCancel,
                                                                    System.Windows.Forms.MessageBoxIcon.Asterisk);
+            if (result != DialogResult.OK) return;
             guardarConfiguracion();
 
             // Closing comes after guardarConfiguracion, so a failure while saving leaves the form
@@ -143,15 +144,17 @@ namespace WindowsFormsApplication1
             try
             {
                 // The list is emptied before reading. If deserialization fails, the list stays
-                // empty and the catch block below writes that empty list back.
+                // empty; the catch block below writes it only where there is no file yet.
                 listaPuestos.Clear();
                 XmlSerializer x = new XmlSerializer(typeof(List<Puesto>));
-                TextReader TextReader = new StreamReader(Path.GetDirectoryName(
-                                  Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\direcciones_puestos.xml");
-                // Deserialize returns a new list object, so listaPuestos no longer refers to the
-                // cleared one. The grid must be bound again, which the next step does.
-                listaPuestos = (List<Puesto>)x.Deserialize(TextReader);
-                TextReader.Close();
+                using (TextReader TextReader = new StreamReader(Path.GetDirectoryName(
+                                  Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\direcciones_puestos.xml"))
+                {
+                    // Deserialize returns a new list object, so listaPuestos no longer refers to the
+                    // cleared one. The grid must be bound again, which the next step does.
+                    listaPuestos = (List<Puesto>)x.Deserialize(TextReader);
+                    TextReader.Close();
+                }
                 
                 // The grid is bound here only on success. In the failure path it keeps whatever
                 // source it had before.
@@ -160,7 +163,8 @@ namespace WindowsFormsApplication1
             catch  (Exception ex){
                 grabarLog("error al leer xml");
                 grabarLog(ex.ToString());              
-             
+                // A file that is there but can't be read now is kept as it is.
+                if (!(ex is FileNotFoundException)) return;
                 XmlSerializer x = new XmlSerializer(typeof(List<Puesto>));
                 TextWriter TextWriter = new StreamWriter(Path.GetDirectoryName(
                                   Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\direcciones_puestos.xml");
@@ -374,12 +378,18 @@ namespace WindowsFormsApplication1
             }
         } // color change
 
+        /// <summary>The group whose values the shared editing controls show.</summary>
+        private string grupo_editado;
+
         /// <summary>
         /// Loads the stored values of the group picked in cbox_groups into the shared editing
         /// controls.
         /// </summary>
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // The controls still hold the edits of the group picked before: they are stored first.
+            saveGroupInfo();
+            grupo_editado = cbox_groups.Text;
             if (cbox_groups.Text == "G1"){
                 txt_group_name.Text = g1_nombre;
                 cbox_group_color.Text = g1_color;
@@ -596,8 +606,8 @@ namespace WindowsFormsApplication1
 
 
         /// <summary>
-        /// Copies the shared editing controls into the fields of the group named in cbox_groups.
-        /// Unknown group names store nothing except the letter flag.
+        /// Copies the shared editing controls into the fields of the group whose values they show,
+        /// grupo_editado. Unknown group names store nothing except the letter flag.
         /// </summary>
         public void saveGroupInfo()
         {
@@ -609,7 +619,7 @@ namespace WindowsFormsApplication1
                 groups_letter_visible = 0;
             }
 
-            if (cbox_groups.Text == "G1"){
+            if (grupo_editado == "G1"){
                 g1_nombre = txt_group_name.Text;
                 g1_color = cbox_group_color.Text;
                 puesto_1_letra = cbox_counter_letter.Text;
@@ -619,7 +629,7 @@ namespace WindowsFormsApplication1
                 puesto_1_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_1_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g1_prefix = txt_prefix.Text;
-            }else if(cbox_groups.Text == "G2"){
+            }else if(grupo_editado == "G2"){
                 g2_nombre = txt_group_name.Text;
                 g2_color = cbox_group_color.Text;
                 puesto_2_letra = cbox_counter_letter.Text;
@@ -627,7 +637,7 @@ namespace WindowsFormsApplication1
                 puesto_2_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_2_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g2_prefix = txt_prefix.Text;
-            }else if(cbox_groups.Text == "G3"){
+            }else if(grupo_editado == "G3"){
                 g3_nombre = txt_group_name.Text;
                 g3_color = cbox_group_color.Text;
                 puesto_3_letra = cbox_counter_letter.Text;
@@ -635,7 +645,7 @@ namespace WindowsFormsApplication1
                 puesto_3_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_3_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g3_prefix = txt_prefix.Text;
-            }else if(cbox_groups.Text == "G4"){
+            }else if(grupo_editado == "G4"){
                 g4_nombre = txt_group_name.Text;
                 g4_color = cbox_group_color.Text;
                 puesto_4_letra = cbox_counter_letter.Text;
@@ -643,7 +653,7 @@ namespace WindowsFormsApplication1
                 puesto_4_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_4_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g4_prefix = txt_prefix.Text;
-            }else if(cbox_groups.Text == "G5"){
+            }else if(grupo_editado == "G5"){
                 g5_nombre = txt_group_name.Text;
                 g5_color = cbox_group_color.Text;
                 puesto_5_letra = cbox_counter_letter.Text;
@@ -651,7 +661,7 @@ namespace WindowsFormsApplication1
                 puesto_5_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_5_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g5_prefix = txt_prefix.Text;
-            } else if(cbox_groups.Text == "G6"){
+            } else if(grupo_editado == "G6"){
                 g6_nombre = txt_group_name.Text;
                 g6_color = cbox_group_color.Text;
                 puesto_6_letra = cbox_counter_letter.Text;
@@ -659,7 +669,7 @@ namespace WindowsFormsApplication1
                 puesto_6_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_6_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g6_prefix = txt_prefix.Text;
-            } else if (cbox_groups.Text == "G7") {
+            } else if (grupo_editado == "G7") {
                 g7_nombre = txt_group_name.Text;
                 g7_color = cbox_group_color.Text;
                 puesto_7_letra = cbox_counter_letter.Text;
@@ -667,7 +677,7 @@ namespace WindowsFormsApplication1
                 puesto_7_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_7_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g7_prefix = txt_prefix.Text;
-            } else if (cbox_groups.Text == "G8") {
+            } else if (grupo_editado == "G8") {
                 g8_nombre = txt_group_name.Text;
                 g8_color = cbox_group_color.Text;
                 puesto_8_letra = cbox_counter_letter.Text;
@@ -675,7 +685,7 @@ namespace WindowsFormsApplication1
                 puesto_8_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_8_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g8_prefix = txt_prefix.Text;
-            } else if (cbox_groups.Text == "G9") {
+            } else if (grupo_editado == "G9") {
                 g9_nombre = txt_group_name.Text;
                 g9_color = cbox_group_color.Text;
                 puesto_9_letra = cbox_counter_letter.Text;
@@ -683,7 +693,7 @@ namespace WindowsFormsApplication1
                 puesto_9_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_9_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g9_prefix = txt_prefix.Text;
-            } else if (cbox_groups.Text == "G10") {
+            } else if (grupo_editado == "G10") {
                 g10_nombre = txt_group_name.Text;
                 g10_color = cbox_group_color.Text;
                 puesto_10_letra = cbox_counter_letter.Text;
@@ -691,7 +701,7 @@ namespace WindowsFormsApplication1
                 puesto_10_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_10_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g10_prefix = txt_prefix.Text;
-            } else if (cbox_groups.Text == "G12") {
+            } else if (grupo_editado == "G12") {
                 g12_nombre = txt_group_name.Text;
                 g12_color = cbox_group_color.Text;
                 puesto_12_letra = cbox_counter_letter.Text;
@@ -699,7 +709,7 @@ namespace WindowsFormsApplication1
                 puesto_12_contador = Convert.ToInt32(txt_counter_number.Value);
                 printer_12_counter = Convert.ToInt32(txt_printer_number.Value);
                 groups_g12_prefix = txt_prefix.Text;
-            } else if (cbox_groups.Text == "G11") {
+            } else if (grupo_editado == "G11") {
                 g11_nombre = txt_group_name.Text;
                 g11_color = cbox_group_color.Text;
                 puesto_11_letra = cbox_counter_letter.Text;

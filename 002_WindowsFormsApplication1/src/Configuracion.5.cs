@@ -349,6 +349,7 @@ namespace WindowsFormsApplication1
             // closes.
             ConfiguracionClientesAvanzada cca = new ConfiguracionClientesAvanzada();
             cca.ShowDialog();
+            cca.Dispose();
         }
 
         private void txt_prefix_Leave(object sender, EventArgs e)
@@ -392,9 +393,6 @@ namespace WindowsFormsApplication1
         {
             ///speak
             System.Speech.Synthesis.SpeechSynthesizer sp = new System.Speech.Synthesis.SpeechSynthesizer();
-            // SelectVoice throws ArgumentException when no installed, enabled voice has this exact
-            // name.
-            sp.SelectVoice(cbox_speech_language.Text);
             string texto_sintetizar = txt_speech_text1.Text;
             if (chck_speech_Cab_number.Checked)
             {
@@ -455,9 +453,10 @@ namespace WindowsFormsApplication1
             // within them.
             sp.Rate = Convert.ToInt32(tBar_speech_velocity.Value);
             sp.Volume = Convert.ToInt32(tBar_speech_volume.Value);
-            // Selecting by hints picks a new voice from the installed set, replacing the one
-            // chosen by name above.
+            // Selecting by hints picks a voice from the installed set; the voice picked by name, where
+            // there is one, then takes its place.
             sp.SelectVoiceByHints(genre, age);
+            if (cbox_speech_language.Text != "") sp.SelectVoice(cbox_speech_language.Text);
             // SpeakAsync returns at once, so this handler finishes while the sample is still
             // playing.
             sp.SpeakAsync(texto_sintetizar);
@@ -499,11 +498,11 @@ namespace WindowsFormsApplication1
                     // A null XmlResolver keeps the reader from fetching external DTDs or entities
                     // that the file refers to.
                     XmlReader.XmlResolver = null;
-                    // MoveToContent skips the XML declaration, comments and whitespace before the
-                    // root element. Malformed XML here throws outside the try block.
-                    XmlReader.MoveToContent();
                     try
                     {
+                        // MoveToContent skips the XML declaration, comments and whitespace before
+                        // the root element.
+                        XmlReader.MoveToContent();
                         // The file is scanned node by node and matched by element name. Element
                         // order does not matter, unknown elements are ignored, and a repeated
                         // element keeps its last value.
@@ -696,9 +695,10 @@ namespace WindowsFormsApplication1
                     catch (Exception em)
                     {
 
-                        // Errors are only logged. The user gets no message, and the partially
-                        // loaded skin is still applied below.
+                        // Errors are logged and shown; the values read before the error are kept
+                        // and applied below.
                         grabarLog("error al leer el archivo de configuracion");
+                        MessageBox.Show(this, em.Message, texto_titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 
                         grabarLog(em.ToString());

@@ -53,7 +53,9 @@ namespace WindowsFormsApplication1
                 if (open_buscar_imagen_skin.ShowDialog() == DialogResult.OK)
                 {
                     txt_skin_image_url.Text = open_buscar_imagen_skin.FileName;
+                    System.Drawing.Image anterior = pictureSkin_image.Image;
                     pictureSkin_image.Image = System.Drawing.Image.FromFile(txt_skin_image_url.Text);
+                    if (anterior != null) anterior.Dispose();
                 }
             }
             catch (Exception ex)

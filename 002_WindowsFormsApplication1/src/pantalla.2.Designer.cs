@@ -58,7 +58,10 @@ namespace WindowsFormsApplication1
                     catch (Exception exception)
                     {
                         System.Diagnostics.Debug.WriteLine("Exception thrown:" + exception.Message + " Creating a new mutex...");
-                        mutex = new System.Threading.Mutex(true, mutexName);
+                        bool creado;
+                        mutex = new System.Threading.Mutex(true, mutexName, out creado);
+                        // Another start that created it in the meantime goes on alone.
+                        if (!creado) System.Environment.Exit(0);
                     }
                }
             }

@@ -621,7 +621,7 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Loads the service desks from direcciones_puestos.xml into listaPuestos. On any error it
-        /// logs and recreates the file from the in-memory list.
+        /// logs, and creates the file from the in-memory list where it is missing.
         /// </summary>
         public void leerXml()
         {
@@ -643,10 +643,9 @@ namespace WindowsFormsApplication1
                 grabarLog("error al leerXml()");
                 grabarLog(ex.ToString());
                 // Any failure, whether the file is missing, unreadable or malformed, ends here.
-                // The current list is written back so that the next start finds a file that
-                // parses. Because the list was cleared above and a failed Deserialize never
-                // assigns it, the file written is an empty list. A malformed file is therefore
-                // replaced, not kept.
+                // A missing file is written from the current list, empty as it was cleared above,
+                // so that the next start finds a file that parses; a file that is there is kept.
+                if (!(ex is FileNotFoundException)) return;
                 XmlSerializer serializer = new XmlSerializer(typeof(List<Puesto>));
                 TextWriter writer = new StreamWriter(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\direcciones_puestos.xml");
                 serializer.Serialize(writer, listaPuestos);

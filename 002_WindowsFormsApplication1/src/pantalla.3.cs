@@ -297,9 +297,8 @@ namespace WindowsFormsApplication1
 						if (Turnero.Properties.Settings.Default.db_activated == 1) {
 							if(countTickets("G6")>0){
 								DataWindow temp_dw = GetTicket("g6");
-								// In this group only the number is taken from the database;
-								// G6_letter keeps its previous value.
 								this.G6_contador = Convert.ToInt32(temp_dw.Number);
+								G6_letter = temp_dw.Letter;
 								dwFromClient_Last = temp_dw;
 								dwFromClient_Last.Group = "G6";
 								
@@ -338,9 +337,8 @@ namespace WindowsFormsApplication1
 						if (Turnero.Properties.Settings.Default.db_activated == 1) {
 							if(countTickets("G7")>0){
 								DataWindow temp_dw = GetTicket("g7");
-								// In this group only the number is taken from the database;
-								// G7_letter keeps its previous value.
 								this.G7_contador = Convert.ToInt32(temp_dw.Number);
+								G7_letter = temp_dw.Letter;
 								dwFromClient_Last = temp_dw;
 								dwFromClient_Last.Group = "G7";
 								
@@ -666,12 +664,14 @@ namespace WindowsFormsApplication1
 
                 // printFont is rebuilt from the current title font settings on every print, so
                 // changes made in the settings take effect on the next ticket.
+                if (printFont != null) printFont.Dispose();
                 printFont = new Font(titulo_fuente, titulo_tam);
                 // A fresh PrintDocument is made per ticket, so the handler is attached once per
                 // print and never stacks.
                 pd.PrintPage += new PrintPageEventHandler(this.PrintPage);                
                   
                 pd.Print();
+                pd.Dispose();
         }
 	}
 }

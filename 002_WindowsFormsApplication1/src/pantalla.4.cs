@@ -28,16 +28,18 @@ namespace WindowsFormsApplication1
             // "0" in ruta_imagen_imprimir means no background image. The image is drawn first so
             // the text lands on top of it.
             if(ruta_imagen_imprimir != "0"){
-                Image img = System.Drawing.Image.FromFile(ruta_imagen_imprimir);
-                Graphics gfx=System.Drawing.Graphics.FromImage(img);
-                e.Graphics.DrawImage(img, 0, 0);
+                using (Image img = System.Drawing.Image.FromFile(ruta_imagen_imprimir))
+                using (Graphics gfx=System.Drawing.Graphics.FromImage(img))
+                    e.Graphics.DrawImage(img, 0, 0);
             }
 
-             // A new Font is created on every page and never disposed. The title, number and
-             // footer each use their own font settings.
+             // A new Font is created on every page, and the one before it disposed. The title,
+             // number and footer each use their own font settings.
+             printFont.Dispose();
              printFont = new Font(titulo_fuente, titulo_tam);
              e.Graphics.DrawString(titulo, printFont, Brushes.Black, titulo_x, titulo_y, new StringFormat());
 
+             printFont.Dispose();
              printFont = new Font(numero_fuente, num_tamaño);
 
             if(actual_printer_group == "G1")
@@ -129,6 +131,7 @@ namespace WindowsFormsApplication1
             }
 
 
+             printFont.Dispose();
              printFont = new Font(pie_fuente, pie_tamaño);
              e.Graphics.DrawString(pie_texto, printFont, Brushes.Black, pie_x, pie_y, new StringFormat());
 
@@ -343,7 +346,7 @@ namespace WindowsFormsApplication1
                  connection.Open();
 
                  // OLE DB binds parameters by position, not by name, so the two @group
-                 // placeholders need two values in order. Only one value is added below. The outer
+                 // placeholders need two values in order: the group is added twice below. The outer
                  // "t_group = @group" repeats the filter of the subquery.
                  string queryString = "Select id, t_letter, t_number From tickets where id =( SELECT min(id) FROM tickets where t_group = @group and t_isread like 0 ) and t_group = @group";
 
@@ -355,6 +358,7 @@ namespace WindowsFormsApplication1
                      command.Parameters.AddWithValue("@group", group.Substring(1, 2));
                  else
                      command.Parameters.AddWithValue("@group", group.Substring(1, 1));
+                 command.Parameters.AddWithValue("@group", command.Parameters[0].Value);
 
                  using (OleDbDataReader reader = command.ExecuteReader())
                  {

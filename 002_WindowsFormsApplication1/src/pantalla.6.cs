@@ -535,7 +535,6 @@ namespace WindowsFormsApplication1
                     SpeechSynthesizer synthesizer = new SpeechSynthesizer();
 
 
-                    synthesizer.SelectVoice(Turnero.Properties.Settings.Default.speech_language);
                     string text_all = "";
 
                     text_all += Turnero.Properties.Settings.Default.speech_text1;
@@ -583,6 +582,8 @@ namespace WindowsFormsApplication1
                     synthesizer.Volume = Turnero.Properties.Settings.Default.speech_volume;
 
                     synthesizer.SelectVoiceByHints(genre, age);
+                    // The voice picked by name, where there is one, takes the place of the hints' pick.
+                    if (Turnero.Properties.Settings.Default.speech_language != "") synthesizer.SelectVoice(Turnero.Properties.Settings.Default.speech_language);
                     
                     synthesizer.SpeakAsync(text_all);
                 }
@@ -635,9 +636,9 @@ namespace WindowsFormsApplication1
             StreamReader sr = new StreamReader(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\DataFromClient.xml");
             XmlTextReader reader = new XmlTextReader(sr);
             reader.XmlResolver = null;
-            reader.MoveToContent();
             try
             {
+                reader.MoveToContent();
                 while (reader.Read())
                 {
                     if (reader.Name == "Type") dwFromClient.Type = Convert.ToInt32(reader.ReadString());
@@ -665,9 +666,11 @@ namespace WindowsFormsApplication1
             try
             {
 
-                FileStream newFile = new FileStream(_FileName, FileMode.Create, FileAccess.Write);
-                newFile.Write(_ByteArray, 0, _ByteArray.Length);
-                newFile.Close();
+                using (FileStream newFile = new FileStream(_FileName, FileMode.Create, FileAccess.Write))
+                {
+                    newFile.Write(_ByteArray, 0, _ByteArray.Length);
+                    newFile.Close();
+                }
                 return true;
 
             }
@@ -686,7 +689,8 @@ namespace WindowsFormsApplication1
         public void enviar_respuesta_cliente(int type)
         {
             DataWindow datos_resp = new DataWindow();
-
+            // A desk that is not in the list has no address: the last desk's is not reused.
+            this.ipdestindo = null;
             
             //buscamos tipo de puesto en la lista de puestos por numero de puesto
             for(int i=0;i<listaPuestos.Count();i++)
@@ -774,8 +778,8 @@ namespace WindowsFormsApplication1
                     request.ContentLength = jsonDataBytes.Length;
                     request.ContentType = "application/json";
 
-                    var stream = request.GetRequestStream();
-                    stream.Write(jsonDataBytes, 0, jsonDataBytes.Length);
+                    using (var stream = request.GetRequestStream())
+                        stream.Write(jsonDataBytes, 0, jsonDataBytes.Length);
 
 
                     string res = "";
@@ -784,17 +788,17 @@ namespace WindowsFormsApplication1
                     {
                         res = reader.ReadToEnd();
                     }
-                    MessageBox.Show(res);
+                    grabarLog(res);
 
                     Newtonsoft.Json.Linq.JObject obj = Newtonsoft.Json.Linq.JObject.Parse(res);
 
                     if((string)obj["status"] == "success")
                     {
-                        MessageBox.Show("success: " + res);
+                        grabarLog("success: " + res);
                     }
                     else
                     {
-                        MessageBox.Show("fail: " + res);
+                        grabarLog("fail: " + res);
                     }
 
                     return new DataWindow();

@@ -164,25 +164,25 @@ namespace WindowsFormsApplication1
         /// Blinks the main call by painting its four labels in the screen background colour, which
         /// hides them, and then restoring the configured colours. One cycle takes 500 ms hidden
         /// plus 800 ms shown. With principal_parpadeos = 3 that is about 3.9 s. A value of zero or
-        /// less gives no blink at all.
+        /// less gives no blink at all. It runs on a pool thread: the colours are changed on the
+        /// form's own thread, which draws them while this one sleeps.
         /// </summary>
         public void piscar()
         {
             // Sets the normal colours first so the labels start visible even when the loop does
             // not run.
-            usageColorsPrincipal();
+            Invoke(new MethodInvoker(usageColorsPrincipal));
             for (int i = Turnero.Properties.Settings.Default.principal_parpadeos; i > 0; i--)
             {
-                lbl_principal_puesto.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
-                lbl_principal_numero.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
-                lbl_principal_titulo.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
-                lbl_principal_letra.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
-                // DoEvents lets the pending repaint happen before the sleep. Without it, the
-                // hidden state would never be drawn.
-                Application.DoEvents();
+                Invoke(new MethodInvoker(delegate
+                {
+                    lbl_principal_puesto.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
+                    lbl_principal_numero.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
+                    lbl_principal_titulo.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
+                    lbl_principal_letra.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.pantalla_color_fondo);
+                }));
                 Thread.Sleep(500);
-                usageColorsPrincipal();
-                Application.DoEvents();
+                Invoke(new MethodInvoker(usageColorsPrincipal));
                 Thread.Sleep(800);
             }
         }

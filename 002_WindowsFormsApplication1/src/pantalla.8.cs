@@ -54,24 +54,28 @@ namespace WindowsFormsApplication1
                 {
                     // Clearing first and then loading the configured texts puts the fixed messages
                     // ahead of the headlines, and stops text from earlier ticks from piling up.
-                    lbl_marquee.Text = "";
-                    cargarMarquesina();
+                    // The feed is read on a pool thread; the label is changed on the form's own.
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        lbl_marquee.Text = "";
+                        cargarMarquesina();
+                    }));
                     string url = Settings.Default.marquee_url;
 
-                    System.Xml.XmlReader reader = System.Xml.XmlReader.Create(url);
-                    System.ServiceModel.Syndication.SyndicationFeed feed = System.ServiceModel.Syndication.SyndicationFeed.Load(reader);
-                    reader.Close();
+                    System.ServiceModel.Syndication.SyndicationFeed feed;
+                    using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(url))
+                        feed = System.ServiceModel.Syndication.SyndicationFeed.Load(reader);
                     foreach (System.ServiceModel.Syndication.SyndicationItem item in feed.Items)
                     {
                         String subject = item.Title.Text;
-                        lbl_marquee.Text += " - " + subject;
+                        Invoke(new MethodInvoker(delegate { lbl_marquee.Text += " - " + subject; }));
                     }
                 }
                 catch
                 {
                     // Any failure in loading, parsing or reading titles replaces the whole
                     // marquee, configured texts included, with this message.
-                    lbl_marquee.Text = "Error al leer el RSS, compruebe si tiene acceso a internet o el proveedor RSS es compatible.";
+                    Invoke(new MethodInvoker(delegate { lbl_marquee.Text = "Error al leer el RSS, compruebe si tiene acceso a internet o el proveedor RSS es compatible."; }));
                 }
             }
         }

@@ -21,9 +21,9 @@ namespace WindowsFormsApplication1
     public partial class pantalla : Form
     {
         /// <summary>
-        /// Holds 25 entries, so valid indexes are 0 to 24.
+        /// Holds 26 entries, so valid indexes are 0 to 25; the same letters as the desks' lists.
         /// </summary>
-        public static string[] array_letras = new string[] { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
+        public static string[] array_letras = new string[] { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "Ñ", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
         private static string m_exePath = string.Empty;
 
         #region Código generado por el Diseñador de Windows Forms

@@ -72,7 +72,7 @@ namespace ServerTests
                 if (f == null) return;
                 timer.Dispose();
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                if (said != null) said((string)text.GetValue(f));
+                if (said != null) said(text == null ? null : (string)text.GetValue(f));
                 Buttons(f).First(b => b.Text == button).PerformClick();
             };
             timer.Start();
@@ -128,18 +128,26 @@ namespace ServerTests
                 Assert.Equal(new[] { "Caja" }, shown);
                 Assert.Equal("Caja", Settings.Default.nombre_puesto_llamar);
 
+                bool open = false;
                 F1(d, c =>
                 {
                     Type(c, "txt_atiende_en", "Mesa");
                     Type(c, "cbox_pantalla_color", "Navy");
+                    Type(c, "txt_puerto_local", "19l9");
+                    // Cancel on the restart notice keeps the dialog open and saves nothing.
+                    Answer("Cancel");
+                    Ctl<Button>(c, "btn_guardar").PerformClick();
+                    open = c.Visible && Settings.Default.nombre_puesto_llamar == "Caja";
                     Save(c);
                 });
+                Assert.True(open);
                 Assert.Empty(Application.OpenForms.OfType<Configuracion>());
                 Assert.Equal(System.Drawing.Color.Navy, d.Form.BackColor);
             }
             // A new start reads the saved settings, not those in memory.
             Settings.Default.Reload();
             Assert.Equal("Mesa", Settings.Default.nombre_puesto_llamar);
+            Assert.Equal(1919, Settings.Default.puerto_local);
             using (Display d = new Display())
                 F1(d, c =>
                 {
@@ -308,6 +316,39 @@ namespace ServerTests
             Assert.Equal(rows.Select(r => r[0] + "=" + r[2]), shown);
             Settings.Default.Reload();
             Assert.Equal(rows.Select(r => r[0] + "=" + r[3]), rows.Select(r => r[0] + "=" + Settings.Default[r[0]]));
+            // The marquee takes the display width of the same save.
+            Assert.Equal(1280, Settings.Default.marquee_x);
+        }
+
+        [Fact]
+        public void A_groups_edits_are_kept_when_another_group_is_picked_without_leaving_the_box()
+        {
+            using (Display d = new Display())
+                F1(d, c =>
+                {
+                    Ctl<ComboBox>(c, "cbox_groups").Text = "G2";
+                    c.ActiveControl = Ctl<Control>(c, "txt_group_name");
+                    Ctl<ComboBox>(c, "cbox_group_color").Text = "Red";
+                    Ctl<NumericUpDown>(c, "txt_printer_number").Value = 7;
+                    Ctl<ComboBox>(c, "cbox_groups").Text = "G3";
+                    Save(c);
+                });
+            Settings.Default.Reload();
+            Assert.Equal(new object[] { "Red", 7 }, new object[] { Settings.Default.groups_g2_color, Settings.Default.printer_2_counter });
+        }
+
+        [Fact]
+        public void A_desk_list_that_cannot_be_read_is_kept_by_the_display_and_its_settings_dialog()
+        {
+            string file = Path.Combine(Display.Folder, "direcciones_puestos.xml");
+            string broken = "<?xml version=\"1.0\" encoding=\"utf-8\"?><ArrayOfPuesto><Puesto><numero>1</numero><ip>127.0.0.1</ip><puerto>x</puerto><tipo>G1</tipo></Puesto></ArrayOfPuesto>";
+            File.WriteAllText(file, broken);
+            using (Display d = new Display())
+            {
+                Assert.Equal(broken, File.ReadAllText(file));
+                F1(d, c => Ctl<Button>(c, "btn_cancelar").PerformClick());
+            }
+            Assert.Equal(broken, File.ReadAllText(file));
         }
 
         [Fact]
@@ -366,6 +407,19 @@ namespace ServerTests
                     c.Close();
                 });
                 Assert.Equal("Red", shown);
+
+                // A skin file that is not XML is reported, and the dialog goes on.
+                string bad = Path.Combine(Display.Folder, "bad.turs");
+                File.WriteAllText(bad, "not a skin");
+                string error = null;
+                F1(d, c =>
+                {
+                    ((FileDialog)typeof(Configuracion).GetField("openLoadSkin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c)).FileName = bad;
+                    Answer("Yes", _ => Answer("Open", __ => Answer("OK", s => error = s)));
+                    Ctl<Button>(c, "btn_skin_read").PerformClick();
+                    c.Close();
+                });
+                Assert.NotNull(error);
             }
             Settings.Default.Reload();
             Assert.Equal(new[] { "Red", "Olive" }, new[] { Settings.Default.clock_color, Settings.Default.groups_g1_color });
@@ -376,6 +430,7 @@ namespace ServerTests
         {
             string spoken = Path.Combine(Display.Folder, "speech.txt");
             File.Delete(spoken);
+            File.Delete(spoken + ".1");
             using (Display d = new Display())
             {
                 F1(d, c =>
@@ -384,12 +439,20 @@ namespace ServerTests
                     Type(c, "txt_speech_text1", "Turno ");
                     Type(c, "txt_speech_text4", " numero ");
                     Ctl<Button>(c, "btn_speech_test").PerformClick();
+                    Display.Pump(10000, () => File.Exists(spoken));
+                    // With no voice chosen, the voice that fits the gender and age speaks.
+                    File.Move(spoken, spoken + ".1");
+                    Ctl<ComboBox>(c, "cbox_speech_language").SelectedIndex = -1;
+                    Ctl<Button>(c, "btn_speech_test").PerformClick();
                     c.Close();
                 });
                 Display.Pump(10000, () => File.Exists(spoken));
             }
-            Assert.StartsWith("Turno ", File.ReadAllText(spoken));
-            Assert.EndsWith(" numero 98", File.ReadAllText(spoken));
+            foreach (string said in new[] { File.ReadAllText(spoken + ".1"), File.ReadAllText(spoken) })
+            {
+                Assert.StartsWith("Turno ", said);
+                Assert.EndsWith(" numero 98", said);
+            }
         }
 
         [Fact]

@@ -24,8 +24,7 @@ namespace ServerTests
             // Several displays start one after the other in one process; the single-instance check
             // would end the process at the second.
             Turnero.Properties.Settings.Default.multiple_pantalla = true;
-            // The blink after a call runs Application.DoEvents on a pool thread for seconds, which in
-            // one test process reaches the next test's forms.
+            // The blink after a call goes on for seconds on a pool thread, past the end of its test.
             Turnero.Properties.Settings.Default.principal_parpadeos = 0;
             Form = new pantalla();
             Form.Show();

@@ -107,9 +107,44 @@ namespace ServerTests
                 Assert.Equal("Bienvenidos - Por favor, espere a ser llamado - Tres", marquee.Text);
                 // It has scrolled left from its place since the display started.
                 Assert.True(marquee.Left < Settings.Default.marquee_x);
-                d.Raise("timer_marquee_load_rss_Tick", EventArgs.Empty);
-                Display.Pump(5000, () => marquee.Text.EndsWith("Segunda noticia"));
+                // The feed is read on a pool thread, which may not touch the form's controls.
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    d.Raise("timer_marquee_load_rss_Tick", EventArgs.Empty);
+                    Display.Pump(5000, () => marquee.Text.EndsWith("Segunda noticia"));
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
                 Assert.Equal("Bienvenidos - Por favor, espere a ser llamado - Tres - Primera noticia - Segunda noticia", marquee.Text);
+            }
+        }
+
+        [Fact]
+        public void A_call_blinks_the_main_call_from_its_pool_thread_through_the_forms_own()
+        {
+            Settings.Default.keys_nextback_activated = 1;
+            using (Display d = new Display())
+            {
+                Settings.Default.principal_parpadeos = 1;
+                Control number = d.Control("lbl_principal_numero");
+                Color shown = number.ForeColor, hidden = Color.FromName(Settings.Default.pantalla_color_fondo);
+                bool blinked = false;
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    d.Key(Settings.Default.keys_g1_next);
+                    Display.Pump(1000, () => blinked = number.ForeColor == hidden);
+                    Display.Pump(2000, () => number.ForeColor == shown);
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
+                Assert.True(blinked);
+                Assert.Equal(shown, number.ForeColor);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -60,6 +61,7 @@ namespace ServerTests
                     c.GetStream().Write(b, 0, c.GetStream().Read(b, 0, b.Length));
                 }
             });
+            int logged = Display.Log().Length;
             try
             {
                 using (Display d = new Display())
@@ -68,17 +70,10 @@ namespace ServerTests
                     Display.Pump(5000, () => File.Exists(calls) && File.ReadAllText(calls).Contains("\"grupo\":\"G1\""));
                     string ticket = d.Control("lbl_principal_letra").Text + d.Control("lbl_principal_numero").Text;
                     Assert.Contains("{\"serial\":\"Trial\",\"grupo\":\"G1\",\"ticket\":\"" + ticket + "\"}", File.ReadAllText(calls));
-                    // The code shows the answer, then its status, each in a message box: both are closed.
-                    int closed = 0;
-                    Display.Pump(5000, () =>
-                    {
-                        foreach (Form f in Application.OpenForms)
-                        {
-                            if (f != d.Form) { f.Invoke(new Action(f.Close)); closed++; break; }
-                        }
-                        return closed == 2;
-                    });
-                    Assert.Equal(2, closed);
+                    // The answer and its status go to the log, not to message boxes on the display.
+                    Display.Pump(5000, () => Display.Log().Substring(logged).Contains("success: "));
+                    Assert.Contains("success: ", Display.Log().Substring(logged));
+                    Assert.Equal(new Form[] { d.Form }, Application.OpenForms.Cast<Form>());
                 }
             }
             finally

@@ -207,9 +207,11 @@ namespace WindowsFormsApplication3
 
             try
             {
-                FileStream fs = new FileStream(_FileName, FileMode.Create, FileAccess.Write);
-                fs.Write(_ByteArray, 0, _ByteArray.Length);
-                fs.Close();
+                using (FileStream fs = new FileStream(_FileName, FileMode.Create, FileAccess.Write))
+                {
+                    fs.Write(_ByteArray, 0, _ByteArray.Length);
+                    fs.Close();
+                }
                 return true;
             }
             catch (Exception e)
