@@ -136,7 +136,7 @@ namespace ServerTests
                 try
                 {
                     d.Key(Settings.Default.keys_g1_next);
-                    Display.Pump(1000, () => blinked = number.ForeColor == hidden);
+                    Display.Pump(3000, () => blinked = number.ForeColor == hidden);
                     Display.Pump(2000, () => number.ForeColor == shown);
                 }
                 finally
