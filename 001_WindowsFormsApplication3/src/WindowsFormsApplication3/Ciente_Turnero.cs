@@ -146,7 +146,6 @@ namespace WindowsFormsApplication3
                         {
                             data = System.Text.Encoding.ASCII.GetString(bytes, 0, i);
                             received.Write(bytes, 0, i);
-                            GenerateXmlFromClient(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\DataFromServer.xml", received.ToArray());
 
                             data = data.ToUpper();
                             byte[] msg = System.Text.Encoding.ASCII.GetBytes(data);
@@ -159,8 +158,15 @@ namespace WindowsFormsApplication3
                     catch (IOException) { }
                     stream.Close();
                     client.Close();
-                    // A bad message is dropped; the listener goes on with the next one.
-                    try { if (received.Length > 0) msg1(); }
+                    // The whole message is written once; a bad one is dropped and the listener goes on.
+                    try
+                    {
+                        if (received.Length > 0)
+                        {
+                            GenerateXmlFromClient(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\DataFromServer.xml", received.ToArray());
+                            msg1();
+                        }
+                    }
                     catch (Exception) { }
                 }
             }
