@@ -1,247 +1,1061 @@
-using System;
-using System.Drawing;
-using System.Management;
-using System.Text;
-using System.Windows.Forms;
-
 namespace WindowsFormsApplication1
 {
-    public partial class Configuracion
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public partial class Configuracion : Form
     {
-        private void btn_speech_activated_CheckedChanged_1(object sender, EventArgs e)
+        /// <summary>
+        /// Creates every control before the InitializeComponentPart2 to Part5 calls that continue
+        /// setup.
+        /// </summary>
+        private void InitializeComponent()
         {
-            if (btn_speech_activated.Checked == false)
-            {
-                txt_speech_text1.Enabled = false;
-                txt_speech_text2.Enabled = false;
-                txt_speech_text3.Enabled = false;
-                txt_speech_text4.Enabled = false;
-                chck_speech_Cab_number.Enabled = false;
-                chck_speech_Cab_name.Enabled = false;
-            }
-            else
-            {
-                txt_speech_text1.Enabled = true;
-                txt_speech_text2.Enabled = true;
-                txt_speech_text3.Enabled = true;
-                txt_speech_text4.Enabled = true;
-                chck_speech_Cab_number.Enabled = true;
-                chck_speech_Cab_name.Enabled = true;
-            }
-        }
-
-        private void cbox_clock_color_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            panel_clock.BackColor = Color.FromName(cbox_clock_color.Text);
-            lbl_clock_example.ForeColor = Color.FromName(cbox_clock_color.Text);
-        }
-
-        private void num_clock_size_ValueChanged(object sender, EventArgs e)
-        {
-            lbl_clock_example.Font = new Font(cbox_clock_font.Text, (Convert.ToInt32(num_clock_size.Value) + (float)0.25));
-        }
-
-        private void cbox_clock_font_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            lbl_clock_example.Font = new Font(cbox_clock_font.Text, (Convert.ToInt32(num_clock_size.Value) + (float)0.25));
-        }
-
-        private void btn_skin_image_search_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (open_buscar_imagen_skin.ShowDialog() == DialogResult.OK)
-                {
-                    txt_skin_image_url.Text = open_buscar_imagen_skin.FileName;
-                    System.Drawing.Image anterior = pictureSkin_image.Image;
-                    pictureSkin_image.Image = System.Drawing.Image.FromFile(txt_skin_image_url.Text);
-                    if (anterior != null) anterior.Dispose();
-                }
-            }
-            catch (Exception ex)
-            {
-                grabarLog(ex.ToString());  
-            }
-        }
-        public string Encrypt(string plainText, string passPhrase, string saltValue, string hashAlgorithm, int passwordIterations, string initVector, int keySize)
-        {
-            byte[] initVectorBytes = System.Text.Encoding.ASCII.GetBytes(initVector);
-            byte[] saltValueBytes = System.Text.Encoding.ASCII.GetBytes(saltValue);
-            byte[] plainTextBytes = System.Text.Encoding.UTF8.GetBytes(plainText);
-            System.Security.Cryptography.PasswordDeriveBytes password = new System.Security.Cryptography.PasswordDeriveBytes(passPhrase, saltValueBytes, hashAlgorithm, passwordIterations);
-            byte[] keyBytes = password.GetBytes(keySize / 8);
-            System.Security.Cryptography.RijndaelManaged symmetricKey = new System.Security.Cryptography.RijndaelManaged();
-            symmetricKey.Mode = System.Security.Cryptography.CipherMode.CBC;
-            System.Security.Cryptography.ICryptoTransform encryptor = symmetricKey.CreateEncryptor(keyBytes, initVectorBytes);
-            System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-            System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(memoryStream, encryptor, System.Security.Cryptography.CryptoStreamMode.Write);
-            cryptoStream.Write(plainTextBytes, 0, plainTextBytes.Length);
-            cryptoStream.FlushFinalBlock();
-            byte[] cipherTextBytes = memoryStream.ToArray();
-            memoryStream.Close();
-            cryptoStream.Close();
-            string cipherText = Convert.ToBase64String(cipherTextBytes);
-            return cipherText;
-        }
-
-        public static String GetMotherBoardID()
-        {
-            String serial = String.Empty;
-            try
-            {
-                ManagementScope ms = new ManagementScope("\\\\" + Environment.MachineName + "\\root\\cimv2");
-                ms.Connect();
-
-                ManagementObject wmiClass = new ManagementObject(ms,
-                                                                 new ManagementPath("Win32_BaseBoard.Tag=\"Base Board\""),
-                                                                 new ObjectGetOptions());
-
-                foreach (PropertyData propData in wmiClass.Properties)
-                {
-                    if (propData.Name == "SerialNumber")
-                        serial = String.Format(Convert.ToString(propData.Value));
-                }
-                return serial;
-            }
-            catch
-            {
-                serial = "INVALID";
-                return serial;
-            }
-        }
-
-        private void btn_verificar_Click_1(object sender, EventArgs e)
-        {
-            string id = String.Empty;
-            ManagementClass mc = new ManagementClass("win32_processor");
-            ManagementObjectCollection moc = mc.GetInstances();
-
-            foreach (ManagementObject mo in moc)
-            {
-                if (id == "")
-                {
-                    id = mo.Properties["processorID"].Value.ToString();
-                    break;
-                }
-            }
-
-            string serialCode = txt_serial_code.Text.Length >= 3 ? txt_serial_code.Text.Substring(3, txt_serial_code.Text.Length - 3) : String.Empty;
-
-            if (serialCode == Encrypt(id, pantalla.passPhrase, pantalla.saltValue, pantalla.hashAlgorithm, pantalla.passwordIterations, pantalla.initVector, pantalla.keySize) || txt_serial_code.Text == "<MASTER_SERIAL_1>" || txt_serial_code.Text == "<MASTER_SERIAL_2>")
-            {
-                if (idioma == 1)
-                {
-                    MessageBox.Show(this, "Gracias por registrarse...", "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-                else if (idioma == 2)
-                {
-                    MessageBox.Show(this, "Obrigado pela assinatura...", "Mensagem", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-                else
-                {
-                    MessageBox.Show(this, "Thanks for register...", "Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-
-                Turnero.Properties.Settings.Default.serial_code = txt_serial_code.Text;
-                Turnero.Properties.Settings.Default.serial_direccion = txt_serial_direccion.Text;
-                Turnero.Properties.Settings.Default.serial_nombre = txt_serial_nombre.Text;
-            }
-            else
-            {
-                Turnero.Properties.Settings.Default.serial_code = txt_serial_code.Text;
-                Turnero.Properties.Settings.Default.serial_direccion = txt_serial_direccion.Text;
-                Turnero.Properties.Settings.Default.serial_nombre = txt_serial_nombre.Text;
-
-                if (idioma == 1)
-                {
-                    MessageBox.Show(this, "Serial no valido", "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-                else if (idioma == 2)
-                {
-                    MessageBox.Show(this, "Assinatura nao valida", "Mensagem", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-                else
-                {
-                    MessageBox.Show(this, "Serial not valid", "Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-            }
-        }
-
-        private void cbox_idioma_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (cbox_idioma.SelectedIndex == 0)
-            {
-                idioma = 0;
-            }
-            else if (cbox_idioma.SelectedIndex == 1)
-            {
-                idioma = 1;
-            }
-            else if (cbox_idioma.SelectedIndex == 2)
-            {
-                idioma = 2;
-                }
-            else if (cbox_idioma.SelectedIndex == 3)
-            {
-                idioma = 3;
-            }
-            
-        }
-
-        private void num_principal_y_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void group_principal_Enter(object sender, EventArgs e)
-        {
-
-        }
-
-        private void num_principal_parpadeos_ValueChanged(object sender, EventArgs e)
-        {
-
-        }
-
-        private void cbox_conserv_color_CheckedChanged(object sender, EventArgs e)
-        {
-
-        }
-
-        private void btn_copiar_portapapeles_Click(object sender, EventArgs e)
-        {
-            Clipboard.SetDataObject(txt_serial_id.Text);
-        }
-
-        private void chk_db_activated_CheckedChanged(object sender, EventArgs e)
-        {
-            if (chk_db_activated.Checked)
-            {
-                txt_string_db.Enabled = true;
-            }
-            else
-            {
-                txt_string_db.Enabled = false;
-            }
-        }
-
-        private void cbox_pantalla_color_SelectedIndexChanged_1(object sender, EventArgs e)
-        {
-
-        }
-
-        private void cbox_ordenador_num_SelectedValueChanged(object sender, EventArgs e)
-        {
-
-        }
-
-        private void cbox_speech_language_SelectedIndexChanged(object sender, EventArgs e)
-        {
-
-        }
-
-        private void cbox_counter_letter_SelectedIndexChanged(object sender, EventArgs e)
-        {
-
+            this.btn_cancelar = new Button();
+            this.open_buscar_imagen = new OpenFileDialog();
+            this.open_buscar_sonido = new OpenFileDialog();
+            this.btn_guardar = new Button();
+            this.open_video_buscar = new OpenFileDialog();
+            this.open_buscar_imagen_imprimir = new OpenFileDialog();
+            this.openBuscarVideo = new OpenFileDialog();
+            this.tab_about = new TabPage();
+            this.txt_r_contador = new Label();
+            this.cbox_idioma = new ComboBox();
+            this.lbl_idioma = new Label();
+            this.about_registered = new GroupBox();
+            this.lbl_cantidad_usuarios = new Label();
+            this.btn_copiar_portapapeles = new Button();
+            this.txt_serial_id = new TextBox();
+            this.label33 = new Label();
+            this.txt_serial_direccion = new TextBox();
+            this.lbl_adress = new Label();
+            this.txt_serial_code = new TextBox();
+            this.txt_serial_nombre = new TextBox();
+            this.lbl_serial = new Label();
+            this.lbl_nombre = new Label();
+            this.btn_verificar = new Button();
+            this.pictureBox1 = new PictureBox();
+            this.label11 = new Label();
+            this.label10 = new Label();
+            this.label8 = new Label();
+            this.tab_skins = new TabPage();
+            this.groupBox1 = new GroupBox();
+            this.chk_fondo_activo = new CheckBox();
+            this.btn_exportar = new Button();
+            this.txt_skin_image_url = new TextBox();
+            this.btn_skin_image_search = new Button();
+            this.lbl_skin_image = new Label();
+            this.pictureSkin_image = new PictureBox();
+            this.btn_skin_read = new Button();
+            this.tab_print = new TabPage();
+            this.lbl_printer_0_sin_imagen = new Label();
+            this.btn_buscar_imagen_imprimir = new Button();
+            this.txt_imprimir_imagen = new TextBox();
+            this.lbl_printer_image_url = new Label();
+            this.groupPrinter_footer = new GroupBox();
+            this.lbl_printer_p_size = new Label();
+            this.lbl_printer_p_font = new Label();
+            this.cbox_pie_tamaño = new NumericUpDown();
+            this.cbox_pie_fuente = new ComboBox();
+            this.txt_pie_texto = new TextBox();
+            this.lbl_printer_p_text = new Label();
+            this.cbox_pie_y = new NumericUpDown();
+            this.cbox_pie_x = new NumericUpDown();
+            this.label19 = new Label();
+            this.label21 = new Label();
+            this.lbl_printer_p_pos = new Label();
+            this.groupPrinter_prefix_letter_num = new GroupBox();
+            this.lbl_printer_pln_size = new Label();
+            this.cbox_num_tamaño = new NumericUpDown();
+            this.cbox_print_key = new ComboBox();
+            this.lbl_printer_pln_key = new Label();
+            this.lbl_printer_pln_font = new Label();
+            this.cbox_numero_fuente = new ComboBox();
+            this.lbl_printer_pln_pos = new Label();
+            this.label15 = new Label();
+            this.label13 = new Label();
+            this.cbox_numero_y = new NumericUpDown();
+            this.cbox_numero_x = new NumericUpDown();
+            this.groupPrinter_Title = new GroupBox();
+            this.lbl_printer_t_size = new Label();
+            this.cbox_titulo_tam = new NumericUpDown();
+            this.lbl_printer_t_font = new Label();
+            this.cbox_titulo_fuente = new ComboBox();
+            this.txt_titulo = new TextBox();
+            this.lbl_printer_t_text = new Label();
+            this.cbox_titulo_y = new NumericUpDown();
+            this.cbox_titulo_x = new NumericUpDown();
+            this.label5 = new Label();
+            this.label3 = new Label();
+            this.lbl_printer_t_pos = new Label();
+            this.tab_history = new TabPage();
+            this.groupHistory_History = new GroupBox();
+            this.rbton_orderByGroup = new RadioButton();
+            this.rbton_orderBycall = new RadioButton();
+            this.lbl_history_order_by = new Label();
+            this.lbl_history_size_number = new Label();
+            this.num_history_size_number = new NumericUpDown();
+            this.lbl_history_size_letter = new Label();
+            this.num_history_size_letter = new NumericUpDown();
+            this.lbl_history_size_title = new Label();
+            this.num_history_size_title = new NumericUpDown();
+            this.num_history_cab_pos_y = new NumericUpDown();
+            this.num_history_cab_pos_x = new NumericUpDown();
+            this.label68 = new Label();
+            this.label71 = new Label();
+            this.lbl_history_Cab = new Label();
+            this.num_history_title_pos_y = new NumericUpDown();
+            this.num_history_title_pos_x = new NumericUpDown();
+            this.lbl_history_size_cab = new Label();
+            this.label69 = new Label();
+            this.num_history_size_cab = new NumericUpDown();
+            this.label70 = new Label();
+            this.lbl_history_title = new Label();
+            this.lbl_history_letter = new Label();
+            this.num_history_letter_pos_y = new NumericUpDown();
+            this.num_history_letter_pos_x = new NumericUpDown();
+            this.label50 = new Label();
+            this.label51 = new Label();
+            this.check_group_activated = new CheckBox();
+            this.cbox_history_object = new ComboBox();
+            this.lbl_history_object = new Label();
+            this.num_history_num_pos_y = new NumericUpDown();
+            this.num_history_num_pos_x = new NumericUpDown();
+            this.label36 = new Label();
+            this.label38 = new Label();
+            this.lbl_history_number = new Label();
+            this.groupHistory_Basic = new GroupBox();
+            this.rbtn_history_color_disabled = new RadioButton();
+            this.rbtn_history_color_by_group = new RadioButton();
+            this.label1 = new Label();
+            this.rbtn_activate_history_color = new RadioButton();
+            this.panel_history_basic = new Panel();
+            this.cbox_history_color = new ComboBox();
+            this.lbl_history_color = new Label();
+            this.lbl_history_font = new Label();
+            this.cbox_history_font = new ComboBox();
+            this.tab_groups = new TabPage();
+            this.chk_one_counter = new CheckBox();
+            this.group_contador = new GroupBox();
+            this.chbox_letter_activated = new CheckBox();
+            this.Cbox_Letter_counterMAx = new ComboBox();
+            this.lbl_groups_max_value = new Label();
+            this.num_number_conunter_max = new NumericUpDown();
+            this.groupGroups_group = new GroupBox();
+            this.lbl_groups_prefix = new Label();
+            this.txt_prefix = new TextBox();
+            this.lbl_groups_counter = new Label();
+            this.lbl_groups_number_counter = new Label();
+            this.lbl_groups_printer = new Label();
+            this.cbox_printer_letter = new ComboBox();
+            this.txt_printer_number = new NumericUpDown();
+            this.cbox_counter_letter = new ComboBox();
+            this.txt_counter_number = new NumericUpDown();
+            this.panel_group_color = new Panel();
+            this.cbox_group_color = new ComboBox();
+            this.lbl_groups_color = new Label();
+            this.txt_group_name = new TextBox();
+            this.lbl_groups_name = new Label();
+            this.cbox_groups = new ComboBox();
+            this.lbl_groups_group = new Label();
+            this.tab_speech = new TabPage();
+            this.groupSpeechLeer = new GroupBox();
+            this.lbl_Speech_number = new Label();
+            this.label97 = new Label();
+            this.txt_speech_text4 = new TextBox();
+            this.lbl_Speech_text_4 = new Label();
+            this.btn_speech_activated = new CheckBox();
+            this.label86 = new Label();
+            this.label85 = new Label();
+            this.label84 = new Label();
+            this.lbl_Speech_text1 = new Label();
+            this.lbl_Speech_letter = new Label();
+            this.txt_speech_text1 = new TextBox();
+            this.label90 = new Label();
+            this.chck_speech_Cab_number = new CheckBox();
+            this.txt_speech_text3 = new TextBox();
+            this.lbl_Speech_text2 = new Label();
+            this.lbl_Speech_text3 = new Label();
+            this.txt_speech_text2 = new TextBox();
+            this.label87 = new Label();
+            this.chck_speech_Cab_name = new CheckBox();
+            this.groupSpeechVoice = new GroupBox();
+            this.num_SpeechWait = new NumericUpDown();
+            this.lbl_speech_wait = new Label();
+            this.cbox_speech_age = new ComboBox();
+            this.lbl_Speech_age = new Label();
+            this.cbox_speech_genre = new ComboBox();
+            this.lbl_Speech_genre = new Label();
+            this.lbl_Speech_velocity = new Label();
+            this.tBar_speech_velocity = new TrackBar();
+            this.btn_speech_test = new Button();
+            this.lbl_Speech_volume = new Label();
+            this.tBar_speech_volume = new TrackBar();
+            this.cbox_speech_language = new ComboBox();
+            this.lbl_Speech_voice = new Label();
+            this.tab_server = new TabPage();
+            this.chk_sonido_activo = new CheckBox();
+            this.txt_ruta_sonido = new TextBox();
+            this.btn_sonido_examinar = new Button();
+            this.lbl_sonido = new Label();
+            this.groupServerVideo = new GroupBox();
+            this.chk_video_activo = new CheckBox();
+            this.num_video_a = new NumericUpDown();
+            this.label74 = new Label();
+            this.num_video_l = new NumericUpDown();
+            this.label75 = new Label();
+            this.lbl_video_size = new Label();
+            this.num_video_y = new NumericUpDown();
+            this.label77 = new Label();
+            this.num_video_x = new NumericUpDown();
+            this.label78 = new Label();
+            this.lbl_video_pos = new Label();
+            this.txt_ruta_video_principal = new TextBox();
+            this.btn_video_buscar = new Button();
+            this.lbl_video_url = new Label();
+            this.groupBox12 = new GroupBox();
+            this.chk_web_activo = new CheckBox();
+            this.txt_url = new TextBox();
+            this.num_url_a = new NumericUpDown();
+            this.lbl_web_url = new Label();
+            this.label61 = new Label();
+            this.num_url_l = new NumericUpDown();
+            this.lbl_web_pos = new Label();
+            this.label62 = new Label();
+            this.label65 = new Label();
+            this.lbl_web_size = new Label();
+            this.num_url_x = new NumericUpDown();
+            this.num_url_y = new NumericUpDown();
+            this.label64 = new Label();
+            this.groupServerMultimedia = new GroupBox();
+            this.chk_imagen_activo = new CheckBox();
+            this.num_image_a = new NumericUpDown();
+            this.label56 = new Label();
+            this.num_image_l = new NumericUpDown();
+            this.label57 = new Label();
+            this.lbl_mult_size = new Label();
+            this.num_image_y = new NumericUpDown();
+            this.label55 = new Label();
+            this.num_image_x = new NumericUpDown();
+            this.label54 = new Label();
+            this.lbl_mult_posicion = new Label();
+            this.txt_ruta_imagen = new TextBox();
+            this.btn_examinar_imagen = new Button();
+            this.lbl_imagen = new Label();
+            this.tab_clients = new TabPage();
+            this.groupBox2 = new GroupBox();
+            this.label9 = new Label();
+            this.txt_data_online_name = new TextBox();
+            this.chk_send_data_online = new CheckBox();
+            this.lbl_offline_by_keys = new Label();
+            this.btn_advanced = new Button();
+            this.txt_puerto_local = new TextBox();
+            this.lbl_puerto_local = new Label();
+            this.groupClientesRed = new GroupBox();
+            this.lbl_ordenador_numero = new Label();
+            this.cbox_ordenador_num = new ComboBox();
+            this.txt_ordenador_ip = new TextBox();
+            this.btn_ordenador_eliminar = new Button();
+            this.lbl_ordenador_ip = new Label();
+            this.chk_mantener_conf = new CheckBox();
+            this.lbl_ordenador_puerto = new Label();
+            this.cbox_ordenador_puerto = new NumericUpDown();
+            this.cbox_ordenador_tipo = new ComboBox();
+            this.btn_ordenador_agregar = new Button();
+            this.lbl_ordenador_tipo = new Label();
+            this.dgv_ordenadores = new DataGridView();
+            this.Puesto = new DataGridViewTextBoxColumn();
+            this.Tipo = new DataGridViewTextBoxColumn();
+            this.IP = new DataGridViewTextBoxColumn();
+            this.Puerto = new DataGridViewTextBoxColumn();
+            this.tab_screen = new TabPage();
+            this.groupPAntalla = new GroupBox();
+            this.chk_multiple_pantallas = new CheckBox();
+            this.num_principal_parpadeos = new NumericUpDown();
+            this.lbl_parpadeos = new Label();
+            this.lbl_atiende_en = new Label();
+            this.txt_atiende_en = new TextBox();
+            this.cbox_pantalla_completa = new CheckBox();
+            this.panel_colores_ejemplo = new Panel();
+            this.lbl_display_size = new Label();
+            this.cbox_pantalla_color = new ComboBox();
+            this.lbl_display_background = new Label();
+            this.num_display_x = new NumericUpDown();
+            this.label43 = new Label();
+            this.num_display_y = new NumericUpDown();
+            this.group_principal = new GroupBox();
+            this.cbox_principal_fuente = new ComboBox();
+            this.panel_principal_color = new Panel();
+            this.cbox_principal_color = new ComboBox();
+            this.cbox_conserv_color = new CheckBox();
+            this.label40 = new Label();
+            this.cbox_principal = new ComboBox();
+            this.lbl_display_object = new Label();
+            this.lbl_screen_size = new Label();
+            this.num_principal_tam = new NumericUpDown();
+            this.lbl_screen_font = new Label();
+            this.num_principal_y = new NumericUpDown();
+            this.num_principal_x = new NumericUpDown();
+            this.label17 = new Label();
+            this.label20 = new Label();
+            this.lbl_screen_position = new Label();
+            this.tabControl1 = new TabControl();
+            this.tab_marquee = new TabPage();
+            this.groupMArquee = new GroupBox();
+            this.num_marquesina_refresco = new NumericUpDown();
+            this.label12 = new Label();
+            this.label14 = new Label();
+            this.chk_marquesina_activo = new CheckBox();
+            this.label7 = new Label();
+            this.txt_marquee_url = new TextBox();
+            this.txt_marquee1 = new TextBox();
+            this.lbl_marquee_velocity = new Label();
+            this.lbl_marquee_pos = new Label();
+            this.tbar_marquee_velocity = new TrackBar();
+            this.lbl_marquee_Text5 = new Label();
+            this.label103 = new Label();
+            this.lbl_marquee_Text4 = new Label();
+            this.lbl_marquee_Text1 = new Label();
+            this.num_marquee_y = new NumericUpDown();
+            this.lbl_marquee_Text2 = new Label();
+            this.cbox_marquee_font = new ComboBox();
+            this.lbl_marquee_Text3 = new Label();
+            this.lbl_marquee_font = new Label();
+            this.txt_marquee5 = new TextBox();
+            this.num_marquee_size = new NumericUpDown();
+            this.txt_marquee4 = new TextBox();
+            this.lbl_marquee_size = new Label();
+            this.lbl_marquee_color = new Label();
+            this.txt_marquee3 = new TextBox();
+            this.cbox_marquee_color = new ComboBox();
+            this.txt_marquee2 = new TextBox();
+            this.pane_marquee = new Panel();
+            this.tabTiempo = new TabPage();
+            this.gbox_basico = new GroupBox();
+            this.label2 = new Label();
+            this.txt_tiempo_ciudad = new TextBox();
+            this.chk_tiempo_activo = new CheckBox();
+            this.label49 = new Label();
+            this.txt_tiempo_apixu_key = new TextBox();
+            this.groupBox8 = new GroupBox();
+            this.num_tiempo_icono_a = new NumericUpDown();
+            this.label24 = new Label();
+            this.num_tiempo_icono_l = new NumericUpDown();
+            this.label44 = new Label();
+            this.label45 = new Label();
+            this.num_tiempo_icono_y = new NumericUpDown();
+            this.label46 = new Label();
+            this.num_tiempo_icono_x = new NumericUpDown();
+            this.label47 = new Label();
+            this.label48 = new Label();
+            this.groupBox6 = new GroupBox();
+            this.num_tiempo_temp_y = new NumericUpDown();
+            this.num_tiempo_temp_x = new NumericUpDown();
+            this.label37 = new Label();
+            this.label4 = new Label();
+            this.label39 = new Label();
+            this.cbox_tiempo_temp_fuente = new ComboBox();
+            this.label6 = new Label();
+            this.num_tiempo_temp_tam = new NumericUpDown();
+            this.label41 = new Label();
+            this.label42 = new Label();
+            this.cbox_tiempo_temp_color = new ComboBox();
+            this.panel_tiempo_temp_color = new Panel();
+            this.tab_clock = new TabPage();
+            this.groupClock_Example = new GroupBox();
+            this.lbl_clock_example = new Label();
+            this.groupClock_clock = new GroupBox();
+            this.chk_reloj_activo = new CheckBox();
+            this.num_clock_y = new NumericUpDown();
+            this.num_clock_x = new NumericUpDown();
+            this.label104 = new Label();
+            this.label116 = new Label();
+            this.lbl_clock_position = new Label();
+            this.cbox_clock_font = new ComboBox();
+            this.lbl_clock_font = new Label();
+            this.num_clock_size = new NumericUpDown();
+            this.lbl_clock_size = new Label();
+            this.lbl_clock_color = new Label();
+            this.cbox_clock_color = new ComboBox();
+            this.panel_clock = new Panel();
+            this.tab_keys = new TabPage();
+            this.cbox_key_print_g12 = new ComboBox();
+            this.cbox_key_next_g12 = new ComboBox();
+            this.cbox_key_back_g12 = new ComboBox();
+            this.lbl_keys_group_12 = new Label();
+            this.cbox_key_print_g11 = new ComboBox();
+            this.cbox_key_next_g11 = new ComboBox();
+            this.cbox_key_back_g11 = new ComboBox();
+            this.lbl_keys_group_11 = new Label();
+            this.cbox_key_print_g10 = new ComboBox();
+            this.cbox_key_next_g10 = new ComboBox();
+            this.cbox_key_back_g10 = new ComboBox();
+            this.lbl_keys_group_10 = new Label();
+            this.cbox_key_print_g9 = new ComboBox();
+            this.cbox_key_next_g9 = new ComboBox();
+            this.cbox_key_back_g9 = new ComboBox();
+            this.lbl_keys_group_9 = new Label();
+            this.cbox_key_print_g8 = new ComboBox();
+            this.cbox_key_next_g8 = new ComboBox();
+            this.cbox_key_back_g8 = new ComboBox();
+            this.lbl_keys_group_8 = new Label();
+            this.cbox_key_print_g7 = new ComboBox();
+            this.cbox_key_next_g7 = new ComboBox();
+            this.cbox_key_back_g7 = new ComboBox();
+            this.lbl_keys_group_7 = new Label();
+            this.cbox_key_print_g6 = new ComboBox();
+            this.cbox_key_next_g6 = new ComboBox();
+            this.cbox_key_back_g6 = new ComboBox();
+            this.lbl_keys_group_6 = new Label();
+            this.cbox_key_print_g5 = new ComboBox();
+            this.cbox_key_next_g5 = new ComboBox();
+            this.cbox_key_back_g5 = new ComboBox();
+            this.lbl_keys_group_5 = new Label();
+            this.cbox_key_print_g4 = new ComboBox();
+            this.cbox_key_next_g4 = new ComboBox();
+            this.cbox_key_back_g4 = new ComboBox();
+            this.lbl_keys_group_4 = new Label();
+            this.cbox_key_print_g3 = new ComboBox();
+            this.cbox_key_next_g3 = new ComboBox();
+            this.cbox_key_back_g3 = new ComboBox();
+            this.lbl_keys_group_3 = new Label();
+            this.cbox_key_print_g2 = new ComboBox();
+            this.cbox_key_next_g2 = new ComboBox();
+            this.cbox_key_back_g2 = new ComboBox();
+            this.lbl_keys_group_2 = new Label();
+            this.cbox_key_print_g1 = new ComboBox();
+            this.cbox_key_next_g1 = new ComboBox();
+            this.cbox_key_back_g1 = new ComboBox();
+            this.lbl_keys_group_1 = new Label();
+            this.chk_keys_printer = new CheckBox();
+            this.chk_keys_nextback = new CheckBox();
+            this.lbl_back = new Label();
+            this.lbl_print = new Label();
+            this.lbl_next = new Label();
+            this.tab_database = new TabPage();
+            this.group_DB = new GroupBox();
+            this.txt_string_db = new TextBox();
+            this.lbl_DB = new Label();
+            this.chk_db_activated = new CheckBox();
+            this.open_buscar_imagen_skin = new OpenFileDialog();
+            this.openLoadSkin = new OpenFileDialog();
+            this.saveSkinFile = new SaveFileDialog();
+            this.colorDialog1 = new ColorDialog();
+            this.tab_about.SuspendLayout();
+            this.about_registered.SuspendLayout();
+            ((ISupportInitialize)this.pictureBox1).BeginInit();
+            this.tab_skins.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((ISupportInitialize)this.pictureSkin_image).BeginInit();
+            this.tab_print.SuspendLayout();
+            this.groupPrinter_footer.SuspendLayout();
+            ((ISupportInitialize)this.cbox_pie_tamaño).BeginInit();
+            ((ISupportInitialize)this.cbox_pie_y).BeginInit();
+            ((ISupportInitialize)this.cbox_pie_x).BeginInit();
+            this.groupPrinter_prefix_letter_num.SuspendLayout();
+            ((ISupportInitialize)this.cbox_num_tamaño).BeginInit();
+            ((ISupportInitialize)this.cbox_numero_y).BeginInit();
+            ((ISupportInitialize)this.cbox_numero_x).BeginInit();
+            this.groupPrinter_Title.SuspendLayout();
+            ((ISupportInitialize)this.cbox_titulo_tam).BeginInit();
+            ((ISupportInitialize)this.cbox_titulo_y).BeginInit();
+            ((ISupportInitialize)this.cbox_titulo_x).BeginInit();
+            this.tab_history.SuspendLayout();
+            this.groupHistory_History.SuspendLayout();
+            ((ISupportInitialize)this.num_history_size_number).BeginInit();
+            ((ISupportInitialize)this.num_history_size_letter).BeginInit();
+            ((ISupportInitialize)this.num_history_size_title).BeginInit();
+            ((ISupportInitialize)this.num_history_cab_pos_y).BeginInit();
+            ((ISupportInitialize)this.num_history_cab_pos_x).BeginInit();
+            ((ISupportInitialize)this.num_history_title_pos_y).BeginInit();
+            ((ISupportInitialize)this.num_history_title_pos_x).BeginInit();
+            ((ISupportInitialize)this.num_history_size_cab).BeginInit();
+            ((ISupportInitialize)this.num_history_letter_pos_y).BeginInit();
+            ((ISupportInitialize)this.num_history_letter_pos_x).BeginInit();
+            ((ISupportInitialize)this.num_history_num_pos_y).BeginInit();
+            ((ISupportInitialize)this.num_history_num_pos_x).BeginInit();
+            this.groupHistory_Basic.SuspendLayout();
+            this.tab_groups.SuspendLayout();
+            this.group_contador.SuspendLayout();
+            ((ISupportInitialize)this.num_number_conunter_max).BeginInit();
+            this.groupGroups_group.SuspendLayout();
+            ((ISupportInitialize)this.txt_printer_number).BeginInit();
+            ((ISupportInitialize)this.txt_counter_number).BeginInit();
+            this.tab_speech.SuspendLayout();
+            this.groupSpeechLeer.SuspendLayout();
+            this.groupSpeechVoice.SuspendLayout();
+            ((ISupportInitialize)this.num_SpeechWait).BeginInit();
+            ((ISupportInitialize)this.tBar_speech_velocity).BeginInit();
+            ((ISupportInitialize)this.tBar_speech_volume).BeginInit();
+            this.tab_server.SuspendLayout();
+            this.groupServerVideo.SuspendLayout();
+            ((ISupportInitialize)this.num_video_a).BeginInit();
+            ((ISupportInitialize)this.num_video_l).BeginInit();
+            ((ISupportInitialize)this.num_video_y).BeginInit();
+            ((ISupportInitialize)this.num_video_x).BeginInit();
+            this.groupBox12.SuspendLayout();
+            ((ISupportInitialize)this.num_url_a).BeginInit();
+            ((ISupportInitialize)this.num_url_l).BeginInit();
+            ((ISupportInitialize)this.num_url_x).BeginInit();
+            ((ISupportInitialize)this.num_url_y).BeginInit();
+            this.groupServerMultimedia.SuspendLayout();
+            ((ISupportInitialize)this.num_image_a).BeginInit();
+            ((ISupportInitialize)this.num_image_l).BeginInit();
+            ((ISupportInitialize)this.num_image_y).BeginInit();
+            ((ISupportInitialize)this.num_image_x).BeginInit();
+            this.tab_clients.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupClientesRed.SuspendLayout();
+            ((ISupportInitialize)this.cbox_ordenador_puerto).BeginInit();
+            ((ISupportInitialize)this.dgv_ordenadores).BeginInit();
+            this.tab_screen.SuspendLayout();
+            this.groupPAntalla.SuspendLayout();
+            ((ISupportInitialize)this.num_principal_parpadeos).BeginInit();
+            ((ISupportInitialize)this.num_display_x).BeginInit();
+            ((ISupportInitialize)this.num_display_y).BeginInit();
+            this.group_principal.SuspendLayout();
+            ((ISupportInitialize)this.num_principal_tam).BeginInit();
+            ((ISupportInitialize)this.num_principal_y).BeginInit();
+            ((ISupportInitialize)this.num_principal_x).BeginInit();
+            this.tabControl1.SuspendLayout();
+            this.tab_marquee.SuspendLayout();
+            this.groupMArquee.SuspendLayout();
+            ((ISupportInitialize)this.num_marquesina_refresco).BeginInit();
+            ((ISupportInitialize)this.tbar_marquee_velocity).BeginInit();
+            ((ISupportInitialize)this.num_marquee_y).BeginInit();
+            ((ISupportInitialize)this.num_marquee_size).BeginInit();
+            this.tabTiempo.SuspendLayout();
+            this.gbox_basico.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            ((ISupportInitialize)this.num_tiempo_icono_a).BeginInit();
+            ((ISupportInitialize)this.num_tiempo_icono_l).BeginInit();
+            ((ISupportInitialize)this.num_tiempo_icono_y).BeginInit();
+            ((ISupportInitialize)this.num_tiempo_icono_x).BeginInit();
+            this.groupBox6.SuspendLayout();
+            ((ISupportInitialize)this.num_tiempo_temp_y).BeginInit();
+            ((ISupportInitialize)this.num_tiempo_temp_x).BeginInit();
+            ((ISupportInitialize)this.num_tiempo_temp_tam).BeginInit();
+            this.tab_clock.SuspendLayout();
+            this.groupClock_Example.SuspendLayout();
+            this.groupClock_clock.SuspendLayout();
+            ((ISupportInitialize)this.num_clock_y).BeginInit();
+            ((ISupportInitialize)this.num_clock_x).BeginInit();
+            ((ISupportInitialize)this.num_clock_size).BeginInit();
+            this.tab_keys.SuspendLayout();
+            this.tab_database.SuspendLayout();
+            this.group_DB.SuspendLayout();
+            base.SuspendLayout();
+            this.btn_cancelar.DialogResult = DialogResult.Cancel;
+            this.btn_cancelar.Location = new Point(234, 0x199);
+            this.btn_cancelar.Name = "btn_cancelar";
+            this.btn_cancelar.Size = new Size(0x4b, 0x17);
+            this.btn_cancelar.TabIndex = 3;
+            this.btn_cancelar.Text = "&Cancelar";
+            this.btn_cancelar.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.btn_cancelar.UseVisualStyleBackColor = true;
+            this.btn_cancelar.Click += new EventHandler(this.btn_cancelar_Click);
+            this.open_buscar_imagen.FileName = "*.png; *.jpg; *.gif";
+            this.open_buscar_sonido.FileName = "*.wav";
+            this.btn_guardar.Location = new Point(315, 0x199);
+            this.btn_guardar.Name = "btn_guardar";
+            this.btn_guardar.Size = new Size(0x4b, 0x17);
+            this.btn_guardar.TabIndex = 2;
+            this.btn_guardar.Text = "Guardar";
+            this.btn_guardar.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.btn_guardar.UseVisualStyleBackColor = true;
+            this.btn_guardar.Click += new EventHandler(this.btn_guardar_Click);
+            this.open_video_buscar.FileName = "*.avi;*.mpg";
+            this.open_buscar_imagen_imprimir.FileName = "*.png; *.jpg; *.gif";
+            this.tab_about.Controls.Add(this.txt_r_contador);
+            this.tab_about.Controls.Add(this.cbox_idioma);
+            this.tab_about.Controls.Add(this.lbl_idioma);
+            this.tab_about.Controls.Add(this.about_registered);
+            this.tab_about.Controls.Add(this.pictureBox1);
+            this.tab_about.Controls.Add(this.label11);
+            this.tab_about.Controls.Add(this.label10);
+            this.tab_about.Controls.Add(this.label8);
+            this.tab_about.Location = new Point(4, 40);
+            this.tab_about.Name = "tab_about";
+            this.tab_about.Padding = new Padding(3);
+            this.tab_about.Size = new Size(0x176, 0x15b);
+            this.tab_about.TabIndex = 2;
+            this.tab_about.Text = "Acerca";
+            this.tab_about.UseVisualStyleBackColor = true;
+            this.txt_r_contador.AutoSize = true;
+            this.txt_r_contador.Location = new Point(0x148, 0x25);
+            this.txt_r_contador.Margin = new Padding(2, 0, 2, 0);
+            this.txt_r_contador.Name = "txt_r_contador";
+            this.txt_r_contador.Size = new Size(0x13, 13);
+            this.txt_r_contador.TabIndex = 0x57f;
+            this.txt_r_contador.Text = "99";
+            this.cbox_idioma.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbox_idioma.Enabled = false;
+            this.cbox_idioma.FormattingEnabled = true;
+            this.cbox_idioma.Items.AddRange(new object[] {
+            "English",
+            "Spanish",
+            "Portuguese"});
+            this.cbox_idioma.Location = new Point(0x59, 0x141);
+            this.cbox_idioma.Name = "cbox_idioma";
+            this.cbox_idioma.Size = new Size(0x6b, 0x15);
+            this.cbox_idioma.TabIndex = 0x57e;
+            this.cbox_idioma.SelectedIndexChanged += new EventHandler(this.cbox_idioma_SelectedIndexChanged);
+            this.lbl_idioma.AutoSize = true;
+            this.lbl_idioma.Location = new Point(0x1c, 0x144);
+            this.lbl_idioma.Name = "lbl_idioma";
+            this.lbl_idioma.Size = new Size(0x29, 13);
+            this.lbl_idioma.TabIndex = 0xa7;
+            this.lbl_idioma.Text = "Idioma:";
+            this.lbl_idioma.TextAlign = ContentAlignment.MiddleCenter;
+            this.about_registered.Controls.Add(this.lbl_cantidad_usuarios);
+            this.about_registered.Controls.Add(this.btn_copiar_portapapeles);
+            this.about_registered.Controls.Add(this.txt_serial_id);
+            this.about_registered.Controls.Add(this.label33);
+            this.about_registered.Controls.Add(this.txt_serial_direccion);
+            this.about_registered.Controls.Add(this.lbl_adress);
+            this.about_registered.Controls.Add(this.txt_serial_code);
+            this.about_registered.Controls.Add(this.txt_serial_nombre);
+            this.about_registered.Controls.Add(this.lbl_serial);
+            this.about_registered.Controls.Add(this.lbl_nombre);
+            this.about_registered.Controls.Add(this.btn_verificar);
+            this.about_registered.Location = new Point(9, 0xa8);
+            this.about_registered.Name = "about_registered";
+            this.about_registered.Size = new Size(0x167, 0x95);
+            this.about_registered.TabIndex = 0x1e;
+            this.about_registered.TabStop = false;
+            this.about_registered.Text = "Registrado a:";
+            this.lbl_cantidad_usuarios.AutoSize = true;
+            this.lbl_cantidad_usuarios.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.lbl_cantidad_usuarios.Location = new Point(0x4d, 0x81);
+            this.lbl_cantidad_usuarios.Name = "lbl_cantidad_usuarios";
+            this.lbl_cantidad_usuarios.Size = new Size(0xbf, 13);
+            this.lbl_cantidad_usuarios.TabIndex = 0x57f;
+            this.lbl_cantidad_usuarios.Text = "Válido hasta 2 Turneros Clientes";
+            this.btn_copiar_portapapeles.Location = new Point(0x109, 20);
+            this.btn_copiar_portapapeles.Margin = new Padding(2);
+            this.btn_copiar_portapapeles.Name = "btn_copiar_portapapeles";
+            this.btn_copiar_portapapeles.Size = new Size(0x4b, 0x13);
+            this.btn_copiar_portapapeles.TabIndex = 0x57a;
+            this.btn_copiar_portapapeles.Text = "Copiar";
+            this.btn_copiar_portapapeles.UseVisualStyleBackColor = true;
+            this.btn_copiar_portapapeles.Click += new EventHandler(this.btn_copiar_portapapeles_Click);
+            this.txt_serial_id.Location = new Point(80, 20);
+            this.txt_serial_id.Name = "txt_serial_id";
+            this.txt_serial_id.ReadOnly = true;
+            this.txt_serial_id.Size = new Size(0xb3, 20);
+            this.txt_serial_id.TabIndex = 0x579;
+            this.label33.AutoSize = true;
+            this.label33.Enabled = false;
+            this.label33.Location = new Point(0x13, 0x1a);
+            this.label33.Name = "label33";
+            this.label33.Size = new Size(0x15, 13);
+            this.label33.TabIndex = 0x18;
+            this.label33.Text = "ID:";
+            this.txt_serial_direccion.Location = new Point(80, 0x4a);
+            this.txt_serial_direccion.Name = "txt_serial_direccion";
+            this.txt_serial_direccion.Size = new Size(0xb3, 20);
+            this.txt_serial_direccion.TabIndex = 0x57c;
+            this.lbl_adress.AutoSize = true;
+            this.lbl_adress.Enabled = false;
+            this.lbl_adress.Location = new Point(0x13, 0x4d);
+            this.lbl_adress.Name = "lbl_adress";
+            this.lbl_adress.Size = new Size(0x37, 13);
+            this.lbl_adress.TabIndex = 0x15;
+            this.lbl_adress.Text = "Dirección:";
+            this.txt_serial_code.Location = new Point(80, 100);
+            this.txt_serial_code.Name = "txt_serial_code";
+            this.txt_serial_code.Size = new Size(0xb3, 20);
+            this.txt_serial_code.TabIndex = 0x57d;
+            this.txt_serial_nombre.Location = new Point(80, 0x30);
+            this.txt_serial_nombre.Name = "txt_serial_nombre";
+            this.txt_serial_nombre.Size = new Size(0xb3, 20);
+            this.txt_serial_nombre.TabIndex = 0x57b;
+            this.lbl_serial.AutoSize = true;
+            this.lbl_serial.Enabled = false;
+            this.lbl_serial.Location = new Point(0x13, 0x67);
+            this.lbl_serial.Name = "lbl_serial";
+            this.lbl_serial.Size = new Size(0x24, 13);
+            this.lbl_serial.TabIndex = 0x12;
+            this.lbl_serial.Text = "Serial:";
+            this.lbl_nombre.AutoSize = true;
+            this.lbl_nombre.Enabled = false;
+            this.lbl_nombre.Location = new Point(0x13, 0x33);
+            this.lbl_nombre.Name = "lbl_nombre";
+            this.lbl_nombre.Size = new Size(0x2f, 13);
+            this.lbl_nombre.TabIndex = 0x11;
+            this.lbl_nombre.Text = "Nombre:";
+            this.btn_verificar.Location = new Point(0x109, 0x62);
+            this.btn_verificar.Name = "btn_verificar";
+            this.btn_verificar.Size = new Size(0x4b, 0x17);
+            this.btn_verificar.TabIndex = 0x57e;
+            this.btn_verificar.Text = "Activar";
+            this.btn_verificar.UseVisualStyleBackColor = true;
+            this.btn_verificar.Click += new EventHandler(this.btn_verificar_Click_1);
+            this.pictureBox1.Image = Turnero.Properties.Resources.turnero_logo;
+            this.pictureBox1.Location = new Point(0x16, 0x37);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new Size(0x144, 0x47);
+            this.pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 0x1d;
+            this.pictureBox1.TabStop = false;
+            this.label11.AutoSize = true;
+            this.label11.Location = new Point(0x68, 0x84);
+            this.label11.Name = "label11";
+            this.label11.Size = new Size(90, 13);
+            this.label11.TabIndex = 3;
+            this.label11.Text = "www.vendor.example";
+            this.label10.AutoSize = true;
+            this.label10.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.label10.Location = new Point(0xfe, 0x81);
+            this.label10.Name = "label10";
+            this.label10.Size = new Size(0x51, 0x10);
+            this.label10.TabIndex = 2;
+            this.label10.Text = "BY:  Vendor Co.";
+            this.label8.AutoSize = true;
+            this.label8.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.label8.Location = new Point(0x49, 0x1b);
+            this.label8.Name = "label8";
+            this.label8.Size = new Size(240, 0x19);
+            this.label8.TabIndex = 0;
+            this.label8.Text = "Turnero Digital v3.3.3";
+            this.tab_skins.Controls.Add(this.groupBox1);
+            this.tab_skins.Location = new Point(4, 40);
+            this.tab_skins.Name = "tab_skins";
+            this.tab_skins.Padding = new Padding(3);
+            this.tab_skins.Size = new Size(0x176, 0x15b);
+            this.tab_skins.TabIndex = 10;
+            this.tab_skins.Text = "Skin";
+            this.tab_skins.UseVisualStyleBackColor = true;
+            this.groupBox1.Controls.Add(this.chk_fondo_activo);
+            this.groupBox1.Controls.Add(this.btn_exportar);
+            this.groupBox1.Controls.Add(this.txt_skin_image_url);
+            this.groupBox1.Controls.Add(this.btn_skin_image_search);
+            this.groupBox1.Controls.Add(this.lbl_skin_image);
+            this.groupBox1.Controls.Add(this.pictureSkin_image);
+            this.groupBox1.Controls.Add(this.btn_skin_read);
+            this.groupBox1.Location = new Point(3, 1);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new Size(0x170, 0x151);
+            this.groupBox1.TabIndex = 0xa9;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Enter += new EventHandler(this.groupBox1_Enter);
+            this.chk_fondo_activo.AutoSize = true;
+            this.chk_fondo_activo.Location = new Point(0x42, 15);
+            this.chk_fondo_activo.Margin = new Padding(2);
+            this.chk_fondo_activo.Name = "chk_fondo_activo";
+            this.chk_fondo_activo.Size = new Size(0x38, 0x11);
+            this.chk_fondo_activo.TabIndex = 0x4b1;
+            this.chk_fondo_activo.Text = "Activo";
+            this.chk_fondo_activo.UseVisualStyleBackColor = true;
+            this.btn_exportar.Location = new Point(0xff, 0x127);
+            this.btn_exportar.Name = "btn_exportar";
+            this.btn_exportar.Size = new Size(0x4b, 0x17);
+            this.btn_exportar.TabIndex = 0x4b5;
+            this.btn_exportar.Text = "Exportar";
+            this.btn_exportar.UseVisualStyleBackColor = true;
+            this.btn_exportar.Click += new EventHandler(this.button1_Click_1);
+            this.txt_skin_image_url.Location = new Point(0x42, 0x26);
+            this.txt_skin_image_url.Name = "txt_skin_image_url";
+            this.txt_skin_image_url.Size = new Size(0xbc, 20);
+            this.txt_skin_image_url.TabIndex = 0x4b2;
+            this.btn_skin_image_search.Location = new Point(0x107, 0x24);
+            this.btn_skin_image_search.Name = "btn_skin_image_search";
+            this.btn_skin_image_search.Size = new Size(70, 0x17);
+            this.btn_skin_image_search.TabIndex = 0x4b3;
+            this.btn_skin_image_search.Text = "Examinar";
+            this.btn_skin_image_search.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.btn_skin_image_search.UseVisualStyleBackColor = true;
+            this.btn_skin_image_search.Click += new EventHandler(this.btn_skin_image_search_Click);
+            this.lbl_skin_image.AutoSize = true;
+            this.lbl_skin_image.Location = new Point(15, 0x29);
+            this.lbl_skin_image.Name = "lbl_skin_image";
+            this.lbl_skin_image.Size = new Size(0x2d, 13);
+            this.lbl_skin_image.TabIndex = 170;
+            this.lbl_skin_image.Text = "Imagen:";
+            this.pictureSkin_image.Location = new Point(20, 0x4d);
+            this.pictureSkin_image.Name = "pictureSkin_image";
+            this.pictureSkin_image.Size = new Size(310, 0xd4);
+            this.pictureSkin_image.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.pictureSkin_image.TabIndex = 0xa9;
+            this.pictureSkin_image.TabStop = false;
+            this.btn_skin_read.Location = new Point(0xae, 0x127);
+            this.btn_skin_read.Name = "btn_skin_read";
+            this.btn_skin_read.Size = new Size(0x4b, 0x17);
+            this.btn_skin_read.TabIndex = 0x4b4;
+            this.btn_skin_read.Text = "Importar";
+            this.btn_skin_read.UseVisualStyleBackColor = true;
+            this.btn_skin_read.Click += new EventHandler(this.btn_skin_read_Click);
+            this.tab_print.Controls.Add(this.lbl_printer_0_sin_imagen);
+            this.tab_print.Controls.Add(this.btn_buscar_imagen_imprimir);
+            this.tab_print.Controls.Add(this.txt_imprimir_imagen);
+            this.tab_print.Controls.Add(this.lbl_printer_image_url);
+            this.tab_print.Controls.Add(this.groupPrinter_footer);
+            this.tab_print.Controls.Add(this.groupPrinter_prefix_letter_num);
+            this.tab_print.Controls.Add(this.groupPrinter_Title);
+            this.tab_print.Location = new Point(4, 40);
+            this.tab_print.Name = "tab_print";
+            this.tab_print.Padding = new Padding(3);
+            this.tab_print.Size = new Size(0x176, 0x15b);
+            this.tab_print.TabIndex = 5;
+            this.tab_print.Text = "Impresión";
+            this.tab_print.UseVisualStyleBackColor = true;
+            this.lbl_printer_0_sin_imagen.AutoSize = true;
+            this.lbl_printer_0_sin_imagen.Location = new Point(0x106, 0x12b);
+            this.lbl_printer_0_sin_imagen.Name = "lbl_printer_0_sin_imagen";
+            this.lbl_printer_0_sin_imagen.Size = new Size(0x57, 13);
+            this.lbl_printer_0_sin_imagen.TabIndex = 9;
+            this.lbl_printer_0_sin_imagen.Text = "\"0\" = Sin imagen";
+            this.btn_buscar_imagen_imprimir.Location = new Point(0xb5, 0x126);
+            this.btn_buscar_imagen_imprimir.Name = "btn_buscar_imagen_imprimir";
+            this.btn_buscar_imagen_imprimir.Size = new Size(0x4b, 0x17);
+            this.btn_buscar_imagen_imprimir.TabIndex = 0x45d;
+            this.btn_buscar_imagen_imprimir.Text = "Examinar";
+            this.btn_buscar_imagen_imprimir.UseVisualStyleBackColor = true;
+            this.btn_buscar_imagen_imprimir.Click += new EventHandler(this.btn_buscar_imagen_imprimir_Click);
+            this.txt_imprimir_imagen.Location = new Point(0x41, 0x128);
+            this.txt_imprimir_imagen.Name = "txt_imprimir_imagen";
+            this.txt_imprimir_imagen.Size = new Size(110, 20);
+            this.txt_imprimir_imagen.TabIndex = 0x45c;
+            this.lbl_printer_image_url.Location = new Point(9, 0x128);
+            this.lbl_printer_image_url.Name = "lbl_printer_image_url";
+            this.lbl_printer_image_url.Size = new Size(0x2f, 0x17);
+            this.lbl_printer_image_url.TabIndex = 6;
+            this.lbl_printer_image_url.Text = "Imagen:";
+            this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_size);
+            this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_font);
+            this.groupPrinter_footer.Controls.Add(this.cbox_pie_tamaño);
+            this.groupPrinter_footer.Controls.Add(this.cbox_pie_fuente);
+            this.groupPrinter_footer.Controls.Add(this.txt_pie_texto);
+            this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_text);
+            this.groupPrinter_footer.Controls.Add(this.cbox_pie_y);
+            this.groupPrinter_footer.Controls.Add(this.cbox_pie_x);
+            this.groupPrinter_footer.Controls.Add(this.label19);
+            this.groupPrinter_footer.Controls.Add(this.label21);
+            this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_pos);
+            this.groupPrinter_footer.Location = new Point(3, 0xb7);
+            this.groupPrinter_footer.Name = "groupPrinter_footer";
+            this.groupPrinter_footer.Size = new Size(0x170, 0x5d);
+            this.groupPrinter_footer.TabIndex = 2;
+            this.groupPrinter_footer.TabStop = false;
+            this.groupPrinter_footer.Text = "Pie";
+            this.lbl_printer_p_size.AutoSize = true;
+            this.lbl_printer_p_size.Location = new Point(0xc5, 0x48);
+            this.lbl_printer_p_size.Name = "lbl_printer_p_size";
+            this.lbl_printer_p_size.Size = new Size(0x31, 13);
+            this.lbl_printer_p_size.TabIndex = 20;
+            this.lbl_printer_p_size.Text = "Tamaño:";
+            this.lbl_printer_p_font.AutoSize = true;
+            this.lbl_printer_p_font.Location = new Point(6, 0x47);
+            this.lbl_printer_p_font.Name = "lbl_printer_p_font";
+            this.lbl_printer_p_font.Size = new Size(0x2b, 13);
+            this.lbl_printer_p_font.TabIndex = 0x10;
+            this.lbl_printer_p_font.Text = "Fuente:";
+            this.cbox_pie_tamaño.Location = new Point(0xfc, 0x45);
+            this.cbox_pie_tamaño.Maximum = new decimal(new int[] {
+            0x7d0,
+            0,
+            0,
+            0});
+            this.cbox_pie_tamaño.Name = "cbox_pie_tamaño";
+            this.cbox_pie_tamaño.Size = new Size(0x27, 20);
+            this.cbox_pie_tamaño.TabIndex = 0x45b;
+            this.cbox_pie_fuente.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbox_pie_fuente.FormattingEnabled = true;
+            this.cbox_pie_fuente.Location = new Point(0x3e, 0x45);
+            this.cbox_pie_fuente.Name = "cbox_pie_fuente";
+            this.cbox_pie_fuente.Size = new Size(0x83, 0x15);
+            this.cbox_pie_fuente.TabIndex = 0x45a;
+            this.txt_pie_texto.Location = new Point(0x3e, 0x2d);
+            this.txt_pie_texto.Name = "txt_pie_texto";
+            this.txt_pie_texto.Size = new Size(0x101, 20);
+            this.txt_pie_texto.TabIndex = 0x459;
+            this.lbl_printer_p_text.Location = new Point(6, 0x30);
+            this.lbl_printer_p_text.Name = "lbl_printer_p_text";
+            this.lbl_printer_p_text.Size = new Size(0x2f, 0x17);
+            this.lbl_printer_p_text.TabIndex = 13;
+            this.lbl_printer_p_text.Text = "Texto:";
+            this.cbox_pie_y.Location = new Point(0x9e, 15);
+            this.cbox_pie_y.Maximum = new decimal(new int[] {
+            0x7d0,
+            0,
+            0,
+            0});
+            this.cbox_pie_y.Name = "cbox_pie_y";
+            this.cbox_pie_y.Size = new Size(0x27, 20);
+            this.cbox_pie_y.TabIndex = 0x458;
+            this.cbox_pie_x.Location = new Point(90, 15);
+            this.cbox_pie_x.Maximum = new decimal(new int[] {
+            0x7d0,
+            0,
+            0,
+            0});
+            this.cbox_pie_x.Name = "cbox_pie_x";
+            this.cbox_pie_x.Size = new Size(0x27, 20);
+            this.cbox_pie_x.TabIndex = 0x457;
+            this.label19.AutoSize = true;
+            this.label19.Location = new Point(0x87, 0x12);
+            this.label19.Name = "label19";
+            this.label19.Size = new Size(0x11, 13);
+            this.label19.TabIndex = 9;
+            this.label19.Text = "Y:";
+            this.label21.AutoSize = true;
+            this.label21.Location = new Point(0x43, 0x12);
+            this.label21.Name = "label21";
+            this.label21.Size = new Size(0x11, 13);
+            this.label21.TabIndex = 10;
+            this.label21.Text = "X:";
+            this.lbl_printer_p_pos.AutoSize = true;
+            this.lbl_printer_p_pos.Location = new Point(6, 0x16);
+            this.lbl_printer_p_pos.Name = "lbl_printer_p_pos";
+            this.lbl_printer_p_pos.Size = new Size(50, 13);
+            this.lbl_printer_p_pos.TabIndex = 8;
+            this.lbl_printer_p_pos.Text = "Posición:";
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_size);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_num_tamaño);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_print_key);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_key);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_font);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_numero_fuente);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_pos);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.label15);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.label13);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_numero_y);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_numero_x);
+            this.groupPrinter_prefix_letter_num.Location = new Point(3, 0x6b);
+            this.groupPrinter_prefix_letter_num.Name = "groupPrinter_prefix_letter_num";
+            this.groupPrinter_prefix_letter_num.Size = new Size(0x170, 70);
+            this.groupPrinter_prefix_letter_num.TabIndex = 1;
+            this.groupPrinter_prefix_letter_num.TabStop = false;
+            this.groupPrinter_prefix_letter_num.Text = "Prefijo+Letra+Número";
+            this.lbl_printer_pln_size.AutoSize = true;
+            this.lbl_printer_pln_size.Location = new Point(0xc9, 0x2f);
+            this.lbl_printer_pln_size.Name = "lbl_printer_pln_size";
+            this.lbl_printer_pln_size.Size = new Size(0x31, 13);
+            this.lbl_printer_pln_size.TabIndex = 11;
+            this.lbl_printer_pln_size.Text = "Tamaño:";
+            this.cbox_num_tamaño.Location = new Point(0x100, 0x2d);
+            this.cbox_num_tamaño.Maximum = new decimal(new int[] {
+            0x7d0,
+            0,
+            0,
+            0});
+            this.cbox_num_tamaño.Name = "cbox_num_tamaño";
+            this.cbox_num_tamaño.Size = new Size(0x27, 20);
+            this.cbox_num_tamaño.TabIndex = 0x456;
+            this.cbox_print_key.Enabled = false;
+            this.cbox_print_key.FormattingEnabled = true;
+            this.cbox_print_key.Items.AddRange(new object[] {
+            "F2",
+            "F3",
+            "F4",
+            "F5",
+            "F6",
+            "F7",
+            "F8",
+            "F9",
+            "F10",
+            "F11",
+            "F12"});
+            this.cbox_print_key.Location = new Point(0xf4, 0x13);
+            this.cbox_print_key.Name = "cbox_print_key";
+            this.cbox_print_key.Size = new Size(0x4f, 0x15);
+            this.cbox_print_key.TabIndex = 0x454;
+            this.cbox_print_key.Text = "F4";
+            this.cbox_print_key.Visible = false;
+            this.lbl_printer_pln_key.AutoSize = true;
+            this.lbl_printer_pln_key.Location = new Point(0xc9, 0x17);
+            this.lbl_printer_pln_key.Name = "lbl_printer_pln_key";
+            this.lbl_printer_pln_key.Size = new Size(0x25, 13);
+            this.lbl_printer_pln_key.TabIndex = 0x11;
+            this.lbl_printer_pln_key.Text = "Tecla:";
+            this.lbl_printer_pln_key.Visible = false;
+            this.lbl_printer_pln_font.AutoSize = true;
+            this.lbl_printer_pln_font.Location = new Point(6, 0x2f);
+            this.lbl_printer_pln_font.Name = "lbl_printer_pln_font";
+            this.lbl_printer_pln_font.Size = new Size(0x2b, 13);
+            this.lbl_printer_pln_font.TabIndex = 0x10;
+            this.lbl_printer_pln_font.Text = "Fuente:";
+            this.cbox_numero_fuente.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbox_numero_fuente.FormattingEnabled = true;
+            this.cbox_numero_fuente.Location = new Point(0x3e, 0x2c);
+            this.cbox_numero_fuente.Name = "cbox_numero_fuente";
+            this.cbox_numero_fuente.Size = new Size(0x83, 0x15);
+            this.cbox_numero_fuente.TabIndex = 0x455;
+            this.lbl_printer_pln_pos.AutoSize = true;
+            this.lbl_printer_pln_pos.Location = new Point(6, 0x17);
+            this.lbl_printer_pln_pos.Name = "lbl_printer_pln_pos";
+            this.lbl_printer_pln_pos.Size = new Size(50, 13);
+            this.lbl_printer_pln_pos.TabIndex = 8;
+            this.lbl_printer_pln_pos.Text = "Posición:";
+            this.label15.AutoSize = true;
+            this.label15.Location = new Point(0x3f, 0x17);
+            this.label15.Name = "label15";
+            this.label15.Size = new Size(0x11, 13);
+            this.label15.TabIndex = 10;
+            this.label15.Text = "X:";
+            this.label13.AutoSize = true;
+            this.label13.Location = new Point(0x83, 0x17);
+            this.label13.Name = "label13";
+            this.label13.Size = new Size(0x11, 13);
+            this.label13.TabIndex = 9;
+            this.label13.Text = "Y:";
+            this.cbox_numero_y.Location = new Point(0x9a, 20);
+            this.cbox_numero_y.Maximum = new decimal(new int[] {
+            0x7d0,
+            0,
+            0,
+            0});
+            this.cbox_numero_y.Name = "cbox_numero_y";
+            this.cbox_numero_y.Size = new Size(0x27, 20);
+            this.cbox_numero_y.TabIndex = 0x453;
+            this.cbox_numero_x.Location = new Point(0x56, 20);
+            this.cbox_numero_x.Maximum = new decimal(new int[] {
+            0x7d0,
+            0,
+            0,
+            0});
+            this.cbox_numero_x.Name = "cbox_numero_x";
+            this.cbox_numero_x.Size = new Size(0x27, 20);
+            this.cbox_numero_x.TabIndex = 0x452;
+            this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_size);
+            this.groupPrinter_Title.Controls.Add(this.cbox_titulo_tam);
+            this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_font);
+            this.groupPrinter_Title.Controls.Add(this.cbox_titulo_fuente);
+            this.groupPrinter_Title.Controls.Add(this.txt_titulo);
+            this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_text);
+            this.groupPrinter_Title.Controls.Add(this.cbox_titulo_y);
+            this.groupPrinter_Title.Controls.Add(this.cbox_titulo_x);
+            this.groupPrinter_Title.Controls.Add(this.label5);
+            this.groupPrinter_Title.Controls.Add(this.label3);
+            this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_pos);
+            this.groupPrinter_Title.Location = new Point(3, 1);
+            this.groupPrinter_Title.Name = "groupPrinter_Title";
+            this.groupPrinter_Title.Size = new Size(0x170, 100);
+            this.groupPrinter_Title.TabIndex = 0;
+            this.groupPrinter_Title.TabStop = false;
+            this.groupPrinter_Title.Text = "Título";
+            this.lbl_printer_t_size.AutoSize = true;
+            this.lbl_printer_t_size.Location = new Point(200, 70);
+            this.lbl_printer_t_size.Name = "lbl_printer_t_size";
+            this.lbl_printer_t_size.Size = new Size(0x31, 13);
+            this.lbl_printer_t_size.TabIndex = 9;
+            this.lbl_printer_t_size.Text = "Tamaño:";
+            this.cbox_titulo_tam.Location = new Point(0xff, 0x44);
+            this.cbox_titulo_tam.Maximum = new decimal(new int[] {
+            0x7d0,
+            0,
+            0,
+            0});
+            this.cbox_titulo_tam.Name = "cbox_titulo_tam";
+            this.cbox_titulo_tam.Size = new Size(0x27, 20);
+            this.cbox_titulo_tam.TabIndex = 0x451;
+            this.lbl_printer_t_font.AutoSize = true;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
         }
     }
 }

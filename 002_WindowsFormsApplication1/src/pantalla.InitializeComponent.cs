@@ -589,48 +589,4 @@ namespace WindowsFormsApplication1
 
         #endregion
     }
-
-    internal static class Program
-    {
-        /// <summary>
-        /// WebBrowser and the Windows Media Player ActiveX control need a single-threaded COM
-        /// apartment, so this attribute must stay on Main.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            // Must run before any control is created, or it throws; true selects GDI+ text
-            // rendering for all labels.
-            Application.SetCompatibleTextRenderingDefault(true);
-            Application.Run(new pantalla());
-        }
-    }
-
-    /// <summary>
-    /// One desk, with its number, address, port and type.
-    /// </summary>
-    public class Puesto
-    {
-        public string numero
-        {
-            get;
-            set;
-        }
-        public string ip
-        {
-            get;
-            set;
-        }
-        public int puerto
-        {
-            get;
-            set;
-        }
-        public string tipo
-        {
-            get;
-            set;
-        }
-    }
 }
