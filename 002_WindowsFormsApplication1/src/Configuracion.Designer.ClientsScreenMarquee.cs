@@ -21,16 +21,14 @@ namespace WindowsFormsApplication1
     
 
 
-        #region designer_part3
-
         /// <summary>
         /// Designer layout. decimal(new int[] { 100, 0, 0, -2147483648 }) sets the sign bit, so it
         /// means -100, and { 1, 0, 0, -2147483648 } means -1. Positions therefore range from -100
         /// to 5000 and sizes from -1 to 5000. The client combo offers the ids "001" to "500", which
-        /// are matched as text against TcpClientObj.id. The port spinner defaults to 5000 and tops
+        /// are matched as text against Puesto.numero. The port spinner defaults to 5000 and tops
         /// out at 9999.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeClientsScreenMarqueeTabs()
         {
             this.lbl_video_url.Location = new System.Drawing.Point(6, 22);
             this.lbl_video_url.Name = "lbl_video_url";
@@ -1184,6 +1182,5 @@ namespace WindowsFormsApplication1
             this.lbl_marquee_Text4.Location = new System.Drawing.Point(18, 100);
         }
 
-        #endregion
     }
 }

@@ -10,7 +10,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// History position boxes allow -1; size boxes reuse num_history_cab_pos_x_Leave.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeHistoryGroupsSpeechServerTabs()
         {            
             this.lbl_printer_t_font.Location = new System.Drawing.Point(6, 71);
             this.lbl_printer_t_font.Name = "lbl_printer_t_font";

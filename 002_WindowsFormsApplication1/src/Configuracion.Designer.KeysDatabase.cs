@@ -12,7 +12,7 @@ namespace WindowsFormsApplication1
 		/// <summary>
 		/// Run this last: it resumes layout and ends every control's initialization.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeKeysDatabaseTabs()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Configuracion));
 			// 

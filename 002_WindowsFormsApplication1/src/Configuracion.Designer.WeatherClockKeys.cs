@@ -2,7 +2,7 @@ namespace WindowsFormsApplication1
 {
     partial class Configuracion
     {
-        private void InitializeComponentPart4()
+        private void InitializeWeatherClockKeysTabs()
         {
             lbl_marquee_Text4.Name = "lbl_marquee_Text4";
             lbl_marquee_Text4.Size = new System.Drawing.Size(46, 13);

@@ -8,8 +8,8 @@ namespace WindowsFormsApplication1
     public partial class Configuracion : Form
     {
         /// <summary>
-        /// Creates every control before the InitializeComponentPart2 to Part5 calls that continue
-        /// setup.
+        /// Creates every control and lays out the about, skins and print tabs; the four calls at its
+        /// end lay out the other tabs.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1052,10 +1052,10 @@ namespace WindowsFormsApplication1
             this.cbox_titulo_tam.Size = new Size(0x27, 20);
             this.cbox_titulo_tam.TabIndex = 0x451;
             this.lbl_printer_t_font.AutoSize = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeHistoryGroupsSpeechServerTabs();
+            this.InitializeClientsScreenMarqueeTabs();
+            this.InitializeWeatherClockKeysTabs();
+            this.InitializeKeysDatabaseTabs();
         }
     }
 }
