@@ -377,7 +377,7 @@ namespace WindowsFormsApplication1
                 foreach (System.Speech.AudioFormat.SpeechAudioFormatInfo fmt in info.SupportedAudioFormats)
                 {
                     // The format list is built for each voice but only kept in a local variable.
-                    AudioFormats += String.Format("{0}\n", ((System.Speech.AudioFormat.SpeechAudioFormatInfo)fmt).EncodingFormat.ToString());
+                    AudioFormats += String.Format("{0}\n", fmt.EncodingFormat.ToString());
                 }
 
 

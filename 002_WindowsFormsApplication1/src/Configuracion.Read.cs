@@ -46,7 +46,7 @@ namespace WindowsFormsApplication1
 
             /* lector de valor de Refresco de marquesina */
              
-            this.num_marquesina_refresco.Value = (decimal)Properties.Settings.Default.marquee_refresco;
+            this.num_marquesina_refresco.Value = Properties.Settings.Default.marquee_refresco;
 
             /* lector de valores de datos de player en linea */
             this.chk_send_data_online.Checked = Properties.Settings.Default.send_data_online;
@@ -80,25 +80,25 @@ namespace WindowsFormsApplication1
             // Assigning NumericUpDown.Value throws if the saved number lies outside the control's
             // Minimum and Maximum. The designer limits must therefore cover every value the
             // settings can hold.
-            this.num_tiempo_icono_x.Value = (decimal)Properties.Settings.Default.tiempo_logo_x;
-            this.num_tiempo_icono_y.Value = (decimal)Properties.Settings.Default.tiempo_logo_y;
-            this.num_tiempo_icono_a.Value = (decimal)Properties.Settings.Default.tiempo_logo_a;
+            this.num_tiempo_icono_x.Value = Properties.Settings.Default.tiempo_logo_x;
+            this.num_tiempo_icono_y.Value = Properties.Settings.Default.tiempo_logo_y;
+            this.num_tiempo_icono_a.Value = Properties.Settings.Default.tiempo_logo_a;
 
-            this.num_tiempo_icono_l.Value = (decimal)Properties.Settings.Default.tiempo_logo_l;
+            this.num_tiempo_icono_l.Value = Properties.Settings.Default.tiempo_logo_l;
             // The weather key is shown as stored, even when empty, so clearing it in the settings
             // clears the box.
-            this.txt_tiempo_apixu_key.Text = (string)Properties.Settings.Default.tiempo_key;
+            this.txt_tiempo_apixu_key.Text = Properties.Settings.Default.tiempo_key;
 
-            this.num_tiempo_temp_x.Value = (decimal)Properties.Settings.Default.tiempo_temp_x;
-            this.num_tiempo_temp_y.Value = (decimal)Properties.Settings.Default.tiempo_temp_y;
-            this.num_tiempo_temp_tam.Value = (decimal)Properties.Settings.Default.tiempo_temp_tam;
+            this.num_tiempo_temp_x.Value = Properties.Settings.Default.tiempo_temp_x;
+            this.num_tiempo_temp_y.Value = Properties.Settings.Default.tiempo_temp_y;
+            this.num_tiempo_temp_tam.Value = Properties.Settings.Default.tiempo_temp_tam;
 
             // Setting Text on a combo box shows the saved font or colour name even when that name
             // is not among its items.
-            this.cbox_tiempo_temp_fuente.Text = (string)Properties.Settings.Default.tiempo_temp_fuente;
-            this.cbox_tiempo_temp_color.Text = (string)Properties.Settings.Default.tiempo_temp_color;
+            this.cbox_tiempo_temp_fuente.Text = Properties.Settings.Default.tiempo_temp_fuente;
+            this.cbox_tiempo_temp_color.Text = Properties.Settings.Default.tiempo_temp_color;
 
-            this.txt_tiempo_ciudad.Text = (string)Properties.Settings.Default.tiempo_ciudad;
+            this.txt_tiempo_ciudad.Text = Properties.Settings.Default.tiempo_ciudad;
 
             // Only the checkbox is filled here. The settings saved for each screen element are
             // read further down.
@@ -407,7 +407,7 @@ namespace WindowsFormsApplication1
             }
 
             /* lector de el valor asignado a espera en hablador   */
-            this.num_SpeechWait.Value = (decimal)Properties.Settings.Default.speech_waitTime;
+            this.num_SpeechWait.Value = Properties.Settings.Default.speech_waitTime;
 
 
 
@@ -890,16 +890,16 @@ namespace WindowsFormsApplication1
             cbox_titulo_x.Value = Properties.Settings.Default.print_titulo_x;
             cbox_titulo_y.Value = Properties.Settings.Default.print_titulo_y;
             txt_titulo.Text = Properties.Settings.Default.print_titulo_texto;
-            cbox_titulo_tam.Value = (decimal)Properties.Settings.Default.print_titulo_tam;
+            cbox_titulo_tam.Value = Properties.Settings.Default.print_titulo_tam;
             cbox_numero_fuente.Text = Properties.Settings.Default.numero_fuente;
-            cbox_num_tamaño.Value = (decimal)Properties.Settings.Default.print_numero_tam;
-            cbox_numero_x.Value = (decimal)Properties.Settings.Default.print_numero_x;
-            cbox_numero_y.Value = (decimal)Properties.Settings.Default.print_numero_y;
+            cbox_num_tamaño.Value = Properties.Settings.Default.print_numero_tam;
+            cbox_numero_x.Value = Properties.Settings.Default.print_numero_x;
+            cbox_numero_y.Value = Properties.Settings.Default.print_numero_y;
             cbox_pie_fuente.Text = Properties.Settings.Default.pie_fuente;
-            cbox_pie_x.Value = (decimal)Properties.Settings.Default.print_pie_x;
-            cbox_pie_y.Value = (decimal)Properties.Settings.Default.print_pie_y;
+            cbox_pie_x.Value = Properties.Settings.Default.print_pie_x;
+            cbox_pie_y.Value = Properties.Settings.Default.print_pie_y;
             txt_pie_texto.Text = Properties.Settings.Default.print_pie_texto;
-            cbox_pie_tamaño.Value = (decimal)Properties.Settings.Default.print_pie_tam;
+            cbox_pie_tamaño.Value = Properties.Settings.Default.print_pie_tam;
 
             // The print hotkey is shown as stored text.
             cbox_print_key.Text = Properties.Settings.Default.print_key;

@@ -453,7 +453,7 @@ namespace WindowsFormsApplication1
                     // marquee_refresco is in minutes. For example, 5 becomes 5 × 1000 × 60 =
                     // 300000 ms. The product is int arithmetic, so a value above about 35791
                     // minutes overflows.
-                    timer_marquee_load_rss.Interval = (int)Turnero.Properties.Settings.Default.marquee_refresco * 1000 * 60;
+                    timer_marquee_load_rss.Interval = Turnero.Properties.Settings.Default.marquee_refresco * 1000 * 60;
 
                 }
                 else
