@@ -451,8 +451,8 @@ namespace WindowsFormsApplication1
             // SpeechSynthesizer accepts Rate from -10 to 10 and Volume from 0 to 100. Values
             // outside those ranges throw ArgumentOutOfRangeException, so the track bars must stay
             // within them.
-            sp.Rate = Convert.ToInt32(tBar_speech_velocity.Value);
-            sp.Volume = Convert.ToInt32(tBar_speech_volume.Value);
+            sp.Rate = tBar_speech_velocity.Value;
+            sp.Volume = tBar_speech_volume.Value;
             // Selecting by hints picks a voice from the installed set; the voice picked by name, where
             // there is one, then takes its place.
             sp.SelectVoiceByHints(genre, age);

@@ -527,7 +527,7 @@ namespace WindowsFormsApplication1
             Settings.Default.print_pie_tam = Convert.ToInt32(this.cbox_pie_tamaño.Value);
             // Convert.ToString on a string returns the same text, and an empty selection saves an
             // empty key.
-            Settings.Default.print_key = Convert.ToString(this.cbox_print_key.Text);
+            Settings.Default.print_key = this.cbox_print_key.Text;
 
             // The layout of the number, operator title, operator name and letter on the main
             // display comes from form fields set elsewhere.

@@ -639,8 +639,7 @@ namespace WindowsFormsApplication1
             return new Task<DataWindow>(() =>
             {
                 piscar();
-                DataWindow output = new DataWindow();
-                return output;
+                return new DataWindow();
             }
             );
         }
@@ -677,7 +676,7 @@ namespace WindowsFormsApplication1
             // Shows the shell taskbar window again; 1 is SW_SHOWNORMAL. This returns the desktop
             // to normal after running full-screen.
             int hwndTaskbar = FindWindow("Shell_TrayWnd", "");
-            ShowWindow(hwndTaskbar, 1);
+            ShowWindow(hwndTaskbar, SW_SHOW);
         }
 
         private void salirToolStripMenuItem_Click(object sender, EventArgs e)

@@ -41,8 +41,7 @@ namespace WindowsFormsApplication1
             return new Task<DataWindow>(() =>
             {
                 leerRSS();
-                DataWindow data = new DataWindow();
-                return data;
+                return new DataWindow();
             });
         }
 
@@ -145,7 +144,7 @@ namespace WindowsFormsApplication1
             {
                 var url = "http://api.openweathermap.org/data/2.5/weather?q=" + Settings.Default.tiempo_ciudad + "&appid=" + Settings.Default.tiempo_key;
                 String d = new WebClient().DownloadString(url);
-                RootObject info = JsonConvert.DeserializeObject<RootObject>(d.ToString());
+                RootObject info = JsonConvert.DeserializeObject<RootObject>(d);
 
                 // OpenWeatherMap returns the temperature in kelvin unless units are requested, so
                 // 273.15 is subtracted; Convert.ToInt32 rounds to the nearest even, so 293.65 K

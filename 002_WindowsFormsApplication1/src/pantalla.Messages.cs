@@ -743,7 +743,7 @@ namespace WindowsFormsApplication1
             }
 
 
-            Connect(this.ipdestindo, GenerateXmlString(datos_resp), Convert.ToInt32(this.puertodestino));
+            Connect(this.ipdestindo, GenerateXmlString(datos_resp), this.puertodestino);
 
             if (Turnero.Properties.Settings.Default.send_data_online)
             {

@@ -206,22 +206,20 @@ namespace WindowsFormsApplication1
         /// </summary>
         public int fullScreenCalculatorAncho(decimal value)
         {
-            decimal retorno = value;
             if (Properties.Settings.Default.pantalla_completa)
             {
                 _form_resize = new Turnero.clsResize(this);
                 this.Load += new System.EventHandler(_Load);
                 this.Resize += new System.EventHandler(_Resize);
             }
-            return Convert.ToInt32(retorno);
+            return Convert.ToInt32(value);
         }
         public int fullScreenCalculatorAlto(int value)
         {
-            int retorno = value;
             if (Properties.Settings.Default.pantalla_completa)
             {
             }
-            return retorno;
+            return value;
         }
 
 
