@@ -5,8 +5,8 @@
 set -eu
 root=$(cd "$(dirname "$0")" && pwd)
 case "${1:-}" in
-  server) proj="$root/002_WindowsFormsApplication1/Turnero_Servidor.csproj"; exe="$root/002_WindowsFormsApplication1/bin/Debug/net48/Turnero_Servidor.exe" ;;
-  client) proj="$root/001_WindowsFormsApplication3/Ciente_Turnero.csproj"; exe="$root/001_WindowsFormsApplication3/bin/Debug/net48/Ciente_Turnero.exe" ;;
+  server) proj="$root/WindowsFormsApplication1/Turnero_Servidor.csproj"; exe="$root/WindowsFormsApplication1/bin/Debug/net48/Turnero_Servidor.exe" ;;
+  client) proj="$root/WindowsFormsApplication3/Ciente_Turnero.csproj"; exe="$root/WindowsFormsApplication3/bin/Debug/net48/Ciente_Turnero.exe" ;;
   *) echo "usage: $0 server|client" >&2; exit 2 ;;
 esac
 dotnet build "$proj" -c Debug -nologo -v q >/dev/null || { echo "build failed: dotnet build $proj" >&2; exit 1; }
