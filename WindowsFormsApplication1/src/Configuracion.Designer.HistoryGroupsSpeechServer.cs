@@ -712,7 +712,7 @@ namespace WindowsFormsApplication1
             this.txt_counter_number.Name = "txt_counter_number";
             this.txt_counter_number.Size = new System.Drawing.Size(46, 20);
             this.txt_counter_number.TabIndex = 513;
-            this.txt_counter_number.ValueChanged += new System.EventHandler(this.txt_sistema_contador_ValueChanged);
+            this.txt_counter_number.ValueChanged += new System.EventHandler(this.txt_counter_number_ValueChanged);
             this.txt_counter_number.Leave += new System.EventHandler(this.txt_counter_number_Leave);
             // panel_group_color
             this.panel_group_color.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -770,7 +770,7 @@ namespace WindowsFormsApplication1
             this.cbox_groups.Name = "cbox_groups";
             this.cbox_groups.Size = new System.Drawing.Size(121, 21);
             this.cbox_groups.TabIndex = 502;
-            this.cbox_groups.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.cbox_groups.SelectedIndexChanged += new System.EventHandler(this.cbox_groups_SelectedIndexChanged);
             // lbl_groups_group
             this.lbl_groups_group.AutoSize = true;
             this.lbl_groups_group.Location = new System.Drawing.Point(13, 34);
@@ -1036,7 +1036,7 @@ namespace WindowsFormsApplication1
             this.btn_speech_test.TabIndex = 433;
             this.btn_speech_test.Text = "Probar";
             this.btn_speech_test.UseVisualStyleBackColor = true;
-            this.btn_speech_test.Click += new System.EventHandler(this.btn_cab_test_Click_1);
+            this.btn_speech_test.Click += new System.EventHandler(this.btn_speech_test_Click);
             // lbl_Speech_volume
             this.lbl_Speech_volume.AutoSize = true;
             this.lbl_Speech_volume.Location = new System.Drawing.Point(6, 148);
@@ -1102,7 +1102,7 @@ namespace WindowsFormsApplication1
             this.btn_sonido_examinar.Text = "Examinar";
             this.btn_sonido_examinar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btn_sonido_examinar.UseVisualStyleBackColor = true;
-            this.btn_sonido_examinar.Click += new System.EventHandler(this.button1_Click);
+            this.btn_sonido_examinar.Click += new System.EventHandler(this.btn_sonido_examinar_Click);
             // lbl_sonido
             this.lbl_sonido.AutoSize = true;
             this.lbl_sonido.Location = new System.Drawing.Point(9, 308);

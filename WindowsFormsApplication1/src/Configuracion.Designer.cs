@@ -755,7 +755,7 @@ namespace WindowsFormsApplication1
             this.btn_exportar.TabIndex = 0x4b5;
             this.btn_exportar.Text = "Exportar";
             this.btn_exportar.UseVisualStyleBackColor = true;
-            this.btn_exportar.Click += new EventHandler(this.button1_Click_1);
+            this.btn_exportar.Click += new EventHandler(this.btn_exportar_Click);
             this.txt_skin_image_url.Location = new Point(0x42, 0x26);
             this.txt_skin_image_url.Name = "txt_skin_image_url";
             this.txt_skin_image_url.Size = new Size(0xbc, 20);

@@ -53,7 +53,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_sonido_examinar_Click(object sender, EventArgs e)
         {
             if (open_buscar_sonido.ShowDialog() == DialogResult.OK)
             {
@@ -385,7 +385,7 @@ namespace WindowsFormsApplication1
         /// Loads the stored values of the group picked in cbox_groups into the shared editing
         /// controls.
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbox_groups_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The controls still hold the edits of the group picked before: they are stored first.
             saveGroupInfo();

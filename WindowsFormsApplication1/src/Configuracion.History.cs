@@ -275,7 +275,7 @@ namespace WindowsFormsApplication1
         }
 
 
-        private void txt_sistema_contador_ValueChanged(object sender, EventArgs e)
+        private void txt_counter_number_ValueChanged(object sender, EventArgs e)
         {
             // Lowering a NumericUpDown's Maximum below its current Value makes the control clamp
             // Value down to the new Maximum.
@@ -389,7 +389,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-         private void btn_cab_test_Click_1(object sender, EventArgs e)
+         private void btn_speech_test_Click(object sender, EventArgs e)
         {
             ///speak
             System.Speech.Synthesis.SpeechSynthesizer sp = new System.Speech.Synthesis.SpeechSynthesizer();

@@ -9,7 +9,7 @@ namespace WindowsFormsApplication1
     
     public partial class Configuracion : Form
     {
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btn_exportar_Click(object sender, EventArgs e)
         {
             if (saveSkinFile.ShowDialog() != DialogResult.OK)
                 return;

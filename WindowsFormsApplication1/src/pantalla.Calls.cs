@@ -649,7 +649,7 @@ namespace WindowsFormsApplication1
             Close();
         }
 
-        private void label2_MouseClick(object sender, MouseEventArgs e)
+        private void label_config_MouseClick(object sender, MouseEventArgs e)
         {
             Configuracion conf = new Configuracion();
             conf.ShowDialog();
@@ -660,7 +660,7 @@ namespace WindowsFormsApplication1
             leerConfiguracion();
         }
 
-        private void label3_Click(object sender, EventArgs e)
+        private void lbl_exit_Click(object sender, EventArgs e)
         {
             Close();
         }

@@ -96,7 +96,7 @@ namespace WindowsFormsApplication1
             this.label_config.TabIndex = 11;
             this.label_config.Text = "C";
             this.label_config.Click += new System.EventHandler(this.imagen_lado_Click);
-            this.label_config.MouseClick += new System.Windows.Forms.MouseEventHandler(this.label2_MouseClick);
+            this.label_config.MouseClick += new System.Windows.Forms.MouseEventHandler(this.label_config_MouseClick);
             // 
             // lbl_exit
             // 
@@ -108,7 +108,7 @@ namespace WindowsFormsApplication1
             this.lbl_exit.Size = new System.Drawing.Size(14, 13);
             this.lbl_exit.TabIndex = 12;
             this.lbl_exit.Text = "X";
-            this.lbl_exit.Click += new System.EventHandler(this.label3_Click);
+            this.lbl_exit.Click += new System.EventHandler(this.lbl_exit_Click);
             // 
             // label3
             // 
@@ -576,7 +576,7 @@ namespace WindowsFormsApplication1
             this.Text = "Turnero Server";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.pantalla_FormClosing);
             this.Load += new System.EventHandler(this.pantalla_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.pantalla_KeyDown);
             this.Leave += new System.EventHandler(this.pantalla_Leave);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pantalla_MouseDown);
             ((System.ComponentModel.ISupportInitialize)(this.imagen_lado)).EndInit();

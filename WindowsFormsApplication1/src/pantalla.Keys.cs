@@ -23,7 +23,7 @@ namespace WindowsFormsApplication1
 		/// Handles every key press on the server screen. The F1–F3 checks and the group keys are
 		/// separate if-chains, so a group key configured as F1, F2 or F3 fires both actions.
 		/// </summary>
-		void Form1_KeyDown(object sender, KeyEventArgs e)
+		void pantalla_KeyDown(object sender, KeyEventArgs e)
 		{
 			if(e.KeyData == Keys.F1)
             {

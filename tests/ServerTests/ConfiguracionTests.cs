@@ -31,7 +31,7 @@ namespace ServerTests
         static void F1(Display d, Action<Configuracion> act)
         {
             Display.OnDialog(act);
-            d.Raise("Form1_KeyDown", new KeyEventArgs(Keys.F1));
+            d.Raise("pantalla_KeyDown", new KeyEventArgs(Keys.F1));
         }
 
         /// <summary>Finds a control of the dialog and brings its tab to the front, as a user's click does.</summary>

@@ -201,7 +201,7 @@ namespace ServerTests
                 Assert.False(d.Form.Visible);
                 d.Raise("notifyIconMin_Click", EventArgs.Empty);
                 Assert.True(d.Form.Visible);
-                d.Raise("label3_Click", EventArgs.Empty);
+                d.Raise("lbl_exit_Click", EventArgs.Empty);
                 Display.Pump(100);
                 Assert.True(d.Form.IsDisposed);
             }

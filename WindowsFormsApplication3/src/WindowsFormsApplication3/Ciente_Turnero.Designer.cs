@@ -57,7 +57,7 @@ namespace WindowsFormsApplication3
             this.btn_anunciar.TabIndex = 10;
             this.btn_anunciar.Text = "Anunciar";
             this.btn_anunciar.UseVisualStyleBackColor = true;
-            this.btn_anunciar.Click += new System.EventHandler(this.button2_Click);
+            this.btn_anunciar.Click += new System.EventHandler(this.btn_anunciar_Click);
             // 
             // mnu_configuracion
             // 
@@ -74,7 +74,7 @@ namespace WindowsFormsApplication3
             this.item_configuracion.Name = "item_configuracion";
             this.item_configuracion.Size = new System.Drawing.Size(177, 22);
             this.item_configuracion.Text = "Configuración";
-            this.item_configuracion.Click += new System.EventHandler(this.configuraciónToolStripMenuItem_Click);
+            this.item_configuracion.Click += new System.EventHandler(this.item_configuracion_Click);
             // 
             // resetarToolStripMenuItem
             // 
@@ -155,7 +155,7 @@ namespace WindowsFormsApplication3
             this.btn_anterior.Text = "Anterior";
             this.btn_anterior.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btn_anterior.UseVisualStyleBackColor = true;
-            this.btn_anterior.Click += new System.EventHandler(this.button1_Click);
+            this.btn_anterior.Click += new System.EventHandler(this.btn_anterior_Click);
             // 
             // btn_conectar
             // 

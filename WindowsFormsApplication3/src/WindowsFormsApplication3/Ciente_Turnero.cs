@@ -421,7 +421,7 @@ namespace WindowsFormsApplication3
             server.Stop();
         }
         
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_anunciar_Click(object sender, EventArgs e)
         {
             try
             {
@@ -458,7 +458,7 @@ namespace WindowsFormsApplication3
             catch (Exception ) { }
         }
 
-        private void configuraciónToolStripMenuItem_Click(object sender, EventArgs e)
+        private void item_configuracion_Click(object sender, EventArgs e)
         {            
             Configuracion frm_conf = new Configuracion();
             frm_conf.ShowDialog();
@@ -473,7 +473,7 @@ namespace WindowsFormsApplication3
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_anterior_Click(object sender, EventArgs e)
         {
             try
              {
