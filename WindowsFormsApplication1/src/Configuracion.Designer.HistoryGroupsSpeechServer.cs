@@ -5,8 +5,6 @@ namespace WindowsFormsApplication1
 {
     public partial class Configuracion : Form
     {                       
-        # region InitializeComponentPart
-
         /// <summary>
         /// History position boxes allow -1; size boxes reuse num_history_cab_pos_x_Leave.
         /// </summary>
@@ -1259,6 +1257,5 @@ namespace WindowsFormsApplication1
             // lbl_video_url
             this.lbl_video_url.AutoSize = true;
         }
-                #endregion
     }
 }
